@@ -542,7 +542,7 @@ namespace QuaviTec
 						if(TMR_Light.Enabled == false)
 						{
 							TMR_Light.Enabled = false;
-							BtnNow = (Button)sender;
+							this.BtnNow = BtnNow = (Button)sender;
 							BtnNow.BackColor = Color.FromArgb(255, 192, 192);
 							TMR_Light.Enabled = true;
 							Data_Send();
@@ -555,7 +555,7 @@ namespace QuaviTec
 						if(TMR_Light.Enabled == false)
 						{
 							TMR_Light.Enabled = false;
-							BtnNow = (Button)sender;
+							this.BtnNow = BtnNow = (Button)sender;
 							BtnNow.BackColor = Color.FromArgb(255, 192, 192);
 							TMR_Light.Enabled = true;
 							Data_Send();
@@ -914,7 +914,7 @@ namespace QuaviTec
 						BTN_Phase_Default.BackColor = Color.DarkGray;
 						BTN_Phase_Plus.BackColor = Color.DarkGray;
 
-						BtnNow = (Button)sender;
+						this.BtnNow = BtnNow = (Button)sender;
 						BtnNow.BackColor = Color.FromArgb(255, 192, 192);
 						TMR_Light.Enabled = true;
 

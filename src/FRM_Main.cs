@@ -1084,6 +1084,11 @@ private void AnalyzCommand(byte[] btCmd)
                 }
                 SendCommand(CreateCommand(NowSendCmd));
             }
+            else if (NowBtn == BTN_Set_Rcv)
+            {
+                NowSendCmd = "SETRECEIVE\r";
+                SendCommand(CreateCommand(NowSendCmd));
+            }
         }
         #endregion
 

@@ -1,0 +1,14 @@
+namespace QuaviTec
+{
+    /// <summary>
+    /// EDID送信中の進捗表示画面（モードレス表示）
+    /// PGB_EDID.Value と LBL_EDID_Progress.Text は呼出し元が設定する。
+    /// </summary>
+    public partial class FRM_EDID : System.Windows.Forms.Form
+    {
+        public FRM_EDID()
+        {
+            InitializeComponent();
+        }
+    }
+}
