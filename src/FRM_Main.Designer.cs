@@ -15,6 +15,13 @@ namespace QuaviTec
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
+            // 共通の選択肢
+            object[] sResoItems = new object[] { "[00] 640x480", "[01] 800x600", "[02] 1024x768", "[03] 1280x768", "[04] 1280x800", "[05] 1280x1024", "[06] 1360x768", "[07] 1366x768", "[08] 1400x1050", "[09] 1440x900", "[10] 1600x900", "[11] 1600x1200", "[12] 1680x1050", "[13] 1920x1080", "[14] 1920x1200", "[15] 1280x720", "[16] 720x480", "[17] 720x576", "[18] 480i", "[19] 576i", "[20] 480p", "[21] 576p", "[22] 720p50", "[23] 720p60", "[24] 1080i50", "[25] 1080i60", "[26] 1080p24", "[27] 1080p50", "[28] 1080p60", "[29] 1152x864", "[30] 1280x960", "[31] 2048x1080", "No Data" };
+            object[] sSclItems = new object[] { "[00] 640x480", "[01] 800x600", "[02] 1024x768", "[03] 1280x768", "[04] 1280x800", "[05] 1280x1024", "[06] 1360x768", "[07] 1366x768", "[08] 1400x1050", "[09] 1440x900", "[10] 1600x900", "[11] 1600x1200", "[12] 1680x1050", "[13] 1920x1080", "[14] 1920x1200", "[15] 1280x720", "No Data" };
+            object[] sKindItems = new object[] { "ｺﾏﾝﾄﾞﾅｼ", "RGB1", "RGB2", "VIDEO1", "VIDEO2", "ｵﾌﾟｼｮﾝ1", "ｵﾌﾟｼｮﾝ2", "No Data" };
+            object[] sEdidItems = new object[] { "00: 1024x768", "01: 1920x1080", "02: 1280x720 (HDMIのみ)", "03: 720x480 (HDMIのみ)", "04: 1280x1024", "05: 720x576 (HDMIのみ)", "06: 1280x800", "07: 1360x768", "08: 1366x768", "09: 1400x1050", "10: 1440x900", "11: 1600x1200", "12: 1680x1050", "13: 1920x1200", "14: 1920x1080 50Hz (HDMIのみ)", "15: 800x600", "16: 640x480", "No Data" };
+            object[] sAdjustItems = new object[64];
+            for (int i = 0; i < sAdjustItems.Length; i++) sAdjustItems[i] = i.ToString();
             this.MNU_Main = new System.Windows.Forms.MenuStrip();
             this.MSP_Com = new System.Windows.Forms.ToolStripMenuItem();
             this.MSP_Version = new System.Windows.Forms.ToolStripMenuItem();
@@ -823,35 +830,30 @@ namespace QuaviTec
             this.BTN_Usr_Rcv.Location = new System.Drawing.Point(10, 10);
             this.BTN_Usr_Rcv.Name = "BTN_Usr_Rcv";
             this.BTN_Usr_Rcv.Size = new System.Drawing.Size(105, 28);
-            this.BTN_Usr_Rcv.UseVisualStyleBackColor = false;
             this.BTN_Usr_Rcv.Text = "受信";
             this.BTN_Usr_Rcv.Click += new System.EventHandler(this.US_StatusBar_BTN_Click);
             // BTN_Usr_Send
             this.BTN_Usr_Send.Location = new System.Drawing.Point(122, 10);
             this.BTN_Usr_Send.Name = "BTN_Usr_Send";
             this.BTN_Usr_Send.Size = new System.Drawing.Size(105, 28);
-            this.BTN_Usr_Send.UseVisualStyleBackColor = false;
             this.BTN_Usr_Send.Text = "送信";
             this.BTN_Usr_Send.Click += new System.EventHandler(this.US_StatusBar_BTN_Click);
             // BTN_File_Slt
             this.BTN_File_Slt.Location = new System.Drawing.Point(234, 10);
             this.BTN_File_Slt.Name = "BTN_File_Slt";
             this.BTN_File_Slt.Size = new System.Drawing.Size(105, 28);
-            this.BTN_File_Slt.UseVisualStyleBackColor = false;
             this.BTN_File_Slt.Text = "ファイル選択";
             this.BTN_File_Slt.Click += new System.EventHandler(this.US_StatusBar_BTN_Click);
             // BTN_File_Save
             this.BTN_File_Save.Location = new System.Drawing.Point(346, 10);
             this.BTN_File_Save.Name = "BTN_File_Save";
             this.BTN_File_Save.Size = new System.Drawing.Size(105, 28);
-            this.BTN_File_Save.UseVisualStyleBackColor = false;
             this.BTN_File_Save.Text = "ファイル保存";
             this.BTN_File_Save.Click += new System.EventHandler(this.US_StatusBar_BTN_Click);
             // BTN_Default
             this.BTN_Default.Location = new System.Drawing.Point(458, 10);
             this.BTN_Default.Name = "BTN_Default";
             this.BTN_Default.Size = new System.Drawing.Size(105, 28);
-            this.BTN_Default.UseVisualStyleBackColor = false;
             this.BTN_Default.Text = "デフォルト";
             this.BTN_Default.Click += new System.EventHandler(this.US_StatusBar_BTN_Click);
             // LBL_File_Name
@@ -868,7 +870,6 @@ namespace QuaviTec
             this.BTN_Pj_use.Location = new System.Drawing.Point(180, 55);
             this.BTN_Pj_use.Name = "BTN_Pj_use";
             this.BTN_Pj_use.Size = new System.Drawing.Size(160, 26);
-            this.BTN_Pj_use.UseVisualStyleBackColor = false;
             this.BTN_Pj_use.Text = "No Data";
             this.BTN_Pj_use.Click += new System.EventHandler(this.BTN_User_Click);
             // label2
@@ -880,7 +881,6 @@ namespace QuaviTec
             this.BTN_Standby.Location = new System.Drawing.Point(180, 86);
             this.BTN_Standby.Name = "BTN_Standby";
             this.BTN_Standby.Size = new System.Drawing.Size(160, 26);
-            this.BTN_Standby.UseVisualStyleBackColor = false;
             this.BTN_Standby.Text = "No Data";
             this.BTN_Standby.Click += new System.EventHandler(this.BTN_User_Click);
             // label3
@@ -892,7 +892,6 @@ namespace QuaviTec
             this.BTN_Power_link.Location = new System.Drawing.Point(180, 117);
             this.BTN_Power_link.Name = "BTN_Power_link";
             this.BTN_Power_link.Size = new System.Drawing.Size(160, 26);
-            this.BTN_Power_link.UseVisualStyleBackColor = false;
             this.BTN_Power_link.Text = "No Data";
             this.BTN_Power_link.Click += new System.EventHandler(this.BTN_User_Click);
             // label4
@@ -905,10 +904,7 @@ namespace QuaviTec
             this.CMB_Off.Name = "CMB_Off";
             this.CMB_Off.Size = new System.Drawing.Size(160, 20);
             this.CMB_Off.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.CMB_Off.Items.AddRange(new object[] {
-                "しない",
-            "する",
-            "No Data"});
+            this.CMB_Off.Items.AddRange(new object[] { "しない", "する", "No Data" });
             this.CMB_Off.SelectionChangeCommitted += new System.EventHandler(this.CMB_User_SelectionChangeCommitted);
             // label5
             this.label5.Location = new System.Drawing.Point(10, 184);
@@ -919,7 +915,6 @@ namespace QuaviTec
             this.BTN_Pwrcon_timing.Location = new System.Drawing.Point(180, 179);
             this.BTN_Pwrcon_timing.Name = "BTN_Pwrcon_timing";
             this.BTN_Pwrcon_timing.Size = new System.Drawing.Size(160, 26);
-            this.BTN_Pwrcon_timing.UseVisualStyleBackColor = false;
             this.BTN_Pwrcon_timing.Text = "No Data";
             this.BTN_Pwrcon_timing.Click += new System.EventHandler(this.BTN_User_Click);
             // label6
@@ -931,7 +926,6 @@ namespace QuaviTec
             this.BTN_Pj_off_mode.Location = new System.Drawing.Point(180, 210);
             this.BTN_Pj_off_mode.Name = "BTN_Pj_off_mode";
             this.BTN_Pj_off_mode.Size = new System.Drawing.Size(160, 26);
-            this.BTN_Pj_off_mode.UseVisualStyleBackColor = false;
             this.BTN_Pj_off_mode.Text = "No Data";
             this.BTN_Pj_off_mode.Click += new System.EventHandler(this.BTN_User_Click);
             // label7
@@ -943,7 +937,6 @@ namespace QuaviTec
             this.BTN_On_blink.Location = new System.Drawing.Point(180, 241);
             this.BTN_On_blink.Name = "BTN_On_blink";
             this.BTN_On_blink.Size = new System.Drawing.Size(160, 26);
-            this.BTN_On_blink.UseVisualStyleBackColor = false;
             this.BTN_On_blink.Text = "No Data";
             this.BTN_On_blink.Click += new System.EventHandler(this.BTN_User_Click);
             // label8
@@ -955,7 +948,6 @@ namespace QuaviTec
             this.BTN_Inchg_link.Location = new System.Drawing.Point(180, 272);
             this.BTN_Inchg_link.Name = "BTN_Inchg_link";
             this.BTN_Inchg_link.Size = new System.Drawing.Size(160, 26);
-            this.BTN_Inchg_link.UseVisualStyleBackColor = false;
             this.BTN_Inchg_link.Text = "No Data";
             this.BTN_Inchg_link.Click += new System.EventHandler(this.BTN_User_Click);
             // label9
@@ -967,7 +959,6 @@ namespace QuaviTec
             this.BTN_Option_link.Location = new System.Drawing.Point(180, 303);
             this.BTN_Option_link.Name = "BTN_Option_link";
             this.BTN_Option_link.Size = new System.Drawing.Size(160, 26);
-            this.BTN_Option_link.UseVisualStyleBackColor = false;
             this.BTN_Option_link.Text = "No Data";
             this.BTN_Option_link.Click += new System.EventHandler(this.BTN_User_Click);
             // label10
@@ -979,7 +970,6 @@ namespace QuaviTec
             this.BTN_Key_lock.Location = new System.Drawing.Point(180, 334);
             this.BTN_Key_lock.Name = "BTN_Key_lock";
             this.BTN_Key_lock.Size = new System.Drawing.Size(160, 26);
-            this.BTN_Key_lock.UseVisualStyleBackColor = false;
             this.BTN_Key_lock.Text = "No Data";
             this.BTN_Key_lock.Click += new System.EventHandler(this.BTN_User_Click);
             // label12
@@ -991,7 +981,6 @@ namespace QuaviTec
             this.BTN_Last_mem.Location = new System.Drawing.Point(180, 365);
             this.BTN_Last_mem.Name = "BTN_Last_mem";
             this.BTN_Last_mem.Size = new System.Drawing.Size(160, 26);
-            this.BTN_Last_mem.UseVisualStyleBackColor = false;
             this.BTN_Last_mem.Text = "No Data";
             this.BTN_Last_mem.Click += new System.EventHandler(this.BTN_User_Click);
             // label11
@@ -1004,16 +993,7 @@ namespace QuaviTec
             this.CMB_Ini_ch.Name = "CMB_Ini_ch";
             this.CMB_Ini_ch.Size = new System.Drawing.Size(160, 20);
             this.CMB_Ini_ch.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.CMB_Ini_ch.Items.AddRange(new object[] {
-                "CH1",
-            "CH2",
-            "CH3",
-            "CH4",
-            "CH5",
-            "CH6",
-            "CH7",
-            "CH8",
-            "No Data"});
+            this.CMB_Ini_ch.Items.AddRange(new object[] { "CH1", "CH2", "CH3", "CH4", "CH5", "CH6", "CH7", "CH8", "No Data" });
             this.CMB_Ini_ch.SelectionChangeCommitted += new System.EventHandler(this.CMB_User_SelectionChangeCommitted);
             // label13
             this.label13.Location = new System.Drawing.Point(10, 432);
@@ -1024,7 +1004,6 @@ namespace QuaviTec
             this.BTN_Ext_power.Location = new System.Drawing.Point(180, 427);
             this.BTN_Ext_power.Name = "BTN_Ext_power";
             this.BTN_Ext_power.Size = new System.Drawing.Size(160, 26);
-            this.BTN_Ext_power.UseVisualStyleBackColor = false;
             this.BTN_Ext_power.Text = "No Data";
             this.BTN_Ext_power.Click += new System.EventHandler(this.BTN_User_Click);
             // label14
@@ -1036,7 +1015,6 @@ namespace QuaviTec
             this.BTN_Standby_led.Location = new System.Drawing.Point(525, 55);
             this.BTN_Standby_led.Name = "BTN_Standby_led";
             this.BTN_Standby_led.Size = new System.Drawing.Size(160, 26);
-            this.BTN_Standby_led.UseVisualStyleBackColor = false;
             this.BTN_Standby_led.Text = "No Data";
             this.BTN_Standby_led.Click += new System.EventHandler(this.BTN_User_Click);
             // label15
@@ -1048,7 +1026,6 @@ namespace QuaviTec
             this.BTN_All_vol_ei.Location = new System.Drawing.Point(525, 86);
             this.BTN_All_vol_ei.Name = "BTN_All_vol_ei";
             this.BTN_All_vol_ei.Size = new System.Drawing.Size(160, 26);
-            this.BTN_All_vol_ei.UseVisualStyleBackColor = false;
             this.BTN_All_vol_ei.Text = "No Data";
             this.BTN_All_vol_ei.Click += new System.EventHandler(this.BTN_User_Click);
             // label16
@@ -1060,7 +1037,6 @@ namespace QuaviTec
             this.BTN_Option_ctl1_00.Location = new System.Drawing.Point(525, 117);
             this.BTN_Option_ctl1_00.Name = "BTN_Option_ctl1_00";
             this.BTN_Option_ctl1_00.Size = new System.Drawing.Size(160, 26);
-            this.BTN_Option_ctl1_00.UseVisualStyleBackColor = false;
             this.BTN_Option_ctl1_00.Text = "No Data";
             this.BTN_Option_ctl1_00.Click += new System.EventHandler(this.BTN_User_Click);
             // label17
@@ -1072,7 +1048,6 @@ namespace QuaviTec
             this.BTN_Option_ctl1_01.Location = new System.Drawing.Point(525, 148);
             this.BTN_Option_ctl1_01.Name = "BTN_Option_ctl1_01";
             this.BTN_Option_ctl1_01.Size = new System.Drawing.Size(160, 26);
-            this.BTN_Option_ctl1_01.UseVisualStyleBackColor = false;
             this.BTN_Option_ctl1_01.Text = "No Data";
             this.BTN_Option_ctl1_01.Click += new System.EventHandler(this.BTN_User_Click);
             // label18
@@ -1084,7 +1059,6 @@ namespace QuaviTec
             this.BTN_Option_ctl1_02.Location = new System.Drawing.Point(525, 179);
             this.BTN_Option_ctl1_02.Name = "BTN_Option_ctl1_02";
             this.BTN_Option_ctl1_02.Size = new System.Drawing.Size(160, 26);
-            this.BTN_Option_ctl1_02.UseVisualStyleBackColor = false;
             this.BTN_Option_ctl1_02.Text = "No Data";
             this.BTN_Option_ctl1_02.Click += new System.EventHandler(this.BTN_User_Click);
             // label19
@@ -1096,7 +1070,6 @@ namespace QuaviTec
             this.BTN_Saisho_chg.Location = new System.Drawing.Point(525, 210);
             this.BTN_Saisho_chg.Name = "BTN_Saisho_chg";
             this.BTN_Saisho_chg.Size = new System.Drawing.Size(160, 26);
-            this.BTN_Saisho_chg.UseVisualStyleBackColor = false;
             this.BTN_Saisho_chg.Text = "No Data";
             this.BTN_Saisho_chg.Click += new System.EventHandler(this.BTN_User_Click);
             // label20
@@ -1108,7 +1081,6 @@ namespace QuaviTec
             this.BTN_Off_led.Location = new System.Drawing.Point(525, 241);
             this.BTN_Off_led.Name = "BTN_Off_led";
             this.BTN_Off_led.Size = new System.Drawing.Size(160, 26);
-            this.BTN_Off_led.UseVisualStyleBackColor = false;
             this.BTN_Off_led.Text = "No Data";
             this.BTN_Off_led.Click += new System.EventHandler(this.BTN_User_Click);
             // label21
@@ -1120,7 +1092,6 @@ namespace QuaviTec
             this.BTN_VGA_VIDEO_1.Location = new System.Drawing.Point(525, 272);
             this.BTN_VGA_VIDEO_1.Name = "BTN_VGA_VIDEO_1";
             this.BTN_VGA_VIDEO_1.Size = new System.Drawing.Size(160, 26);
-            this.BTN_VGA_VIDEO_1.UseVisualStyleBackColor = false;
             this.BTN_VGA_VIDEO_1.Text = "No Data";
             this.BTN_VGA_VIDEO_1.Click += new System.EventHandler(this.BTN_User_Click);
             // label22
@@ -1132,7 +1103,6 @@ namespace QuaviTec
             this.BTN_VGA_VIDEO_2.Location = new System.Drawing.Point(525, 303);
             this.BTN_VGA_VIDEO_2.Name = "BTN_VGA_VIDEO_2";
             this.BTN_VGA_VIDEO_2.Size = new System.Drawing.Size(160, 26);
-            this.BTN_VGA_VIDEO_2.UseVisualStyleBackColor = false;
             this.BTN_VGA_VIDEO_2.Text = "No Data";
             this.BTN_VGA_VIDEO_2.Click += new System.EventHandler(this.BTN_User_Click);
             // label23
@@ -1144,7 +1114,6 @@ namespace QuaviTec
             this.BTN_Vol_ini_LINE.Location = new System.Drawing.Point(525, 334);
             this.BTN_Vol_ini_LINE.Name = "BTN_Vol_ini_LINE";
             this.BTN_Vol_ini_LINE.Size = new System.Drawing.Size(160, 26);
-            this.BTN_Vol_ini_LINE.UseVisualStyleBackColor = false;
             this.BTN_Vol_ini_LINE.Text = "No Data";
             this.BTN_Vol_ini_LINE.Click += new System.EventHandler(this.BTN_User_Click);
             // label24
@@ -1156,7 +1125,6 @@ namespace QuaviTec
             this.BTN_Vol_ini_MAIN.Location = new System.Drawing.Point(525, 365);
             this.BTN_Vol_ini_MAIN.Name = "BTN_Vol_ini_MAIN";
             this.BTN_Vol_ini_MAIN.Size = new System.Drawing.Size(160, 26);
-            this.BTN_Vol_ini_MAIN.UseVisualStyleBackColor = false;
             this.BTN_Vol_ini_MAIN.Text = "No Data";
             this.BTN_Vol_ini_MAIN.Click += new System.EventHandler(this.BTN_User_Click);
             // label25
@@ -1191,14 +1159,7 @@ namespace QuaviTec
             this.CMB_Vol_Sel_1.Name = "CMB_Vol_Sel_1";
             this.CMB_Vol_Sel_1.Size = new System.Drawing.Size(160, 20);
             this.CMB_Vol_Sel_1.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.CMB_Vol_Sel_1.Items.AddRange(new object[] {
-                "CH1",
-            "CH2",
-            "CH3",
-            "CH4",
-            "CH5",
-            "CH6",
-            "No Data"});
+            this.CMB_Vol_Sel_1.Items.AddRange(new object[] { "CH1", "CH2", "CH3", "CH4", "CH5", "CH6", "No Data" });
             this.CMB_Vol_Sel_1.SelectionChangeCommitted += new System.EventHandler(this.CMB_User_SelectionChangeCommitted);
             // label28
             this.label28.Location = new System.Drawing.Point(700, 91);
@@ -1210,14 +1171,7 @@ namespace QuaviTec
             this.CMB_Vol_Sel_2.Name = "CMB_Vol_Sel_2";
             this.CMB_Vol_Sel_2.Size = new System.Drawing.Size(160, 20);
             this.CMB_Vol_Sel_2.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.CMB_Vol_Sel_2.Items.AddRange(new object[] {
-                "CH1",
-            "CH2",
-            "CH3",
-            "CH4",
-            "CH5",
-            "CH6",
-            "No Data"});
+            this.CMB_Vol_Sel_2.Items.AddRange(new object[] { "CH1", "CH2", "CH3", "CH4", "CH5", "CH6", "No Data" });
             this.CMB_Vol_Sel_2.SelectionChangeCommitted += new System.EventHandler(this.CMB_User_SelectionChangeCommitted);
             // label29
             this.label29.Location = new System.Drawing.Point(700, 122);
@@ -1228,7 +1182,6 @@ namespace QuaviTec
             this.BTN_Power_dly.Location = new System.Drawing.Point(870, 117);
             this.BTN_Power_dly.Name = "BTN_Power_dly";
             this.BTN_Power_dly.Size = new System.Drawing.Size(160, 26);
-            this.BTN_Power_dly.UseVisualStyleBackColor = false;
             this.BTN_Power_dly.Text = "No Data";
             this.BTN_Power_dly.Click += new System.EventHandler(this.BTN_User_Click);
             // label30
@@ -1241,15 +1194,7 @@ namespace QuaviTec
             this.CMB_PjCmd_Out1_1.Name = "CMB_PjCmd_Out1_1";
             this.CMB_PjCmd_Out1_1.Size = new System.Drawing.Size(160, 20);
             this.CMB_PjCmd_Out1_1.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.CMB_PjCmd_Out1_1.Items.AddRange(new object[] {
-                "ｺﾏﾝﾄﾞﾅｼ",
-            "RGB1",
-            "RGB2",
-            "VIDEO1",
-            "VIDEO2",
-            "ｵﾌﾟｼｮﾝ1",
-            "ｵﾌﾟｼｮﾝ2",
-            "No Data"});
+            this.CMB_PjCmd_Out1_1.Items.AddRange(sKindItems);
             this.CMB_PjCmd_Out1_1.SelectionChangeCommitted += new System.EventHandler(this.CMB_User_SelectionChangeCommitted);
             // label31
             this.label31.Location = new System.Drawing.Point(700, 184);
@@ -1261,15 +1206,7 @@ namespace QuaviTec
             this.CMB_PjCmd_Out1_2.Name = "CMB_PjCmd_Out1_2";
             this.CMB_PjCmd_Out1_2.Size = new System.Drawing.Size(160, 20);
             this.CMB_PjCmd_Out1_2.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.CMB_PjCmd_Out1_2.Items.AddRange(new object[] {
-                "ｺﾏﾝﾄﾞﾅｼ",
-            "RGB1",
-            "RGB2",
-            "VIDEO1",
-            "VIDEO2",
-            "ｵﾌﾟｼｮﾝ1",
-            "ｵﾌﾟｼｮﾝ2",
-            "No Data"});
+            this.CMB_PjCmd_Out1_2.Items.AddRange(sKindItems);
             this.CMB_PjCmd_Out1_2.SelectionChangeCommitted += new System.EventHandler(this.CMB_User_SelectionChangeCommitted);
             // label32
             this.label32.Location = new System.Drawing.Point(700, 215);
@@ -1281,15 +1218,7 @@ namespace QuaviTec
             this.CMB_PjCmd_Out1_3.Name = "CMB_PjCmd_Out1_3";
             this.CMB_PjCmd_Out1_3.Size = new System.Drawing.Size(160, 20);
             this.CMB_PjCmd_Out1_3.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.CMB_PjCmd_Out1_3.Items.AddRange(new object[] {
-                "ｺﾏﾝﾄﾞﾅｼ",
-            "RGB1",
-            "RGB2",
-            "VIDEO1",
-            "VIDEO2",
-            "ｵﾌﾟｼｮﾝ1",
-            "ｵﾌﾟｼｮﾝ2",
-            "No Data"});
+            this.CMB_PjCmd_Out1_3.Items.AddRange(sKindItems);
             this.CMB_PjCmd_Out1_3.SelectionChangeCommitted += new System.EventHandler(this.CMB_User_SelectionChangeCommitted);
             // label33
             this.label33.Location = new System.Drawing.Point(700, 246);
@@ -1301,15 +1230,7 @@ namespace QuaviTec
             this.CMB_PjCmd_Out1_4.Name = "CMB_PjCmd_Out1_4";
             this.CMB_PjCmd_Out1_4.Size = new System.Drawing.Size(160, 20);
             this.CMB_PjCmd_Out1_4.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.CMB_PjCmd_Out1_4.Items.AddRange(new object[] {
-                "ｺﾏﾝﾄﾞﾅｼ",
-            "RGB1",
-            "RGB2",
-            "VIDEO1",
-            "VIDEO2",
-            "ｵﾌﾟｼｮﾝ1",
-            "ｵﾌﾟｼｮﾝ2",
-            "No Data"});
+            this.CMB_PjCmd_Out1_4.Items.AddRange(sKindItems);
             this.CMB_PjCmd_Out1_4.SelectionChangeCommitted += new System.EventHandler(this.CMB_User_SelectionChangeCommitted);
             // label34
             this.label34.Location = new System.Drawing.Point(700, 277);
@@ -1321,15 +1242,7 @@ namespace QuaviTec
             this.CMB_PjCmd_Out1_5.Name = "CMB_PjCmd_Out1_5";
             this.CMB_PjCmd_Out1_5.Size = new System.Drawing.Size(160, 20);
             this.CMB_PjCmd_Out1_5.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.CMB_PjCmd_Out1_5.Items.AddRange(new object[] {
-                "ｺﾏﾝﾄﾞﾅｼ",
-            "RGB1",
-            "RGB2",
-            "VIDEO1",
-            "VIDEO2",
-            "ｵﾌﾟｼｮﾝ1",
-            "ｵﾌﾟｼｮﾝ2",
-            "No Data"});
+            this.CMB_PjCmd_Out1_5.Items.AddRange(sKindItems);
             this.CMB_PjCmd_Out1_5.SelectionChangeCommitted += new System.EventHandler(this.CMB_User_SelectionChangeCommitted);
             // label35
             this.label35.Location = new System.Drawing.Point(700, 308);
@@ -1341,15 +1254,7 @@ namespace QuaviTec
             this.CMB_PjCmd_Out1_6.Name = "CMB_PjCmd_Out1_6";
             this.CMB_PjCmd_Out1_6.Size = new System.Drawing.Size(160, 20);
             this.CMB_PjCmd_Out1_6.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.CMB_PjCmd_Out1_6.Items.AddRange(new object[] {
-                "ｺﾏﾝﾄﾞﾅｼ",
-            "RGB1",
-            "RGB2",
-            "VIDEO1",
-            "VIDEO2",
-            "ｵﾌﾟｼｮﾝ1",
-            "ｵﾌﾟｼｮﾝ2",
-            "No Data"});
+            this.CMB_PjCmd_Out1_6.Items.AddRange(sKindItems);
             this.CMB_PjCmd_Out1_6.SelectionChangeCommitted += new System.EventHandler(this.CMB_User_SelectionChangeCommitted);
             // label36
             this.label36.Location = new System.Drawing.Point(700, 339);
@@ -1361,15 +1266,7 @@ namespace QuaviTec
             this.CMB_PjCmd_Out1_7.Name = "CMB_PjCmd_Out1_7";
             this.CMB_PjCmd_Out1_7.Size = new System.Drawing.Size(160, 20);
             this.CMB_PjCmd_Out1_7.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.CMB_PjCmd_Out1_7.Items.AddRange(new object[] {
-                "ｺﾏﾝﾄﾞﾅｼ",
-            "RGB1",
-            "RGB2",
-            "VIDEO1",
-            "VIDEO2",
-            "ｵﾌﾟｼｮﾝ1",
-            "ｵﾌﾟｼｮﾝ2",
-            "No Data"});
+            this.CMB_PjCmd_Out1_7.Items.AddRange(sKindItems);
             this.CMB_PjCmd_Out1_7.SelectionChangeCommitted += new System.EventHandler(this.CMB_User_SelectionChangeCommitted);
             // label37
             this.label37.Location = new System.Drawing.Point(700, 370);
@@ -1381,28 +1278,18 @@ namespace QuaviTec
             this.CMB_PjCmd_Out1_8.Name = "CMB_PjCmd_Out1_8";
             this.CMB_PjCmd_Out1_8.Size = new System.Drawing.Size(160, 20);
             this.CMB_PjCmd_Out1_8.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.CMB_PjCmd_Out1_8.Items.AddRange(new object[] {
-                "ｺﾏﾝﾄﾞﾅｼ",
-            "RGB1",
-            "RGB2",
-            "VIDEO1",
-            "VIDEO2",
-            "ｵﾌﾟｼｮﾝ1",
-            "ｵﾌﾟｼｮﾝ2",
-            "No Data"});
+            this.CMB_PjCmd_Out1_8.Items.AddRange(sKindItems);
             this.CMB_PjCmd_Out1_8.SelectionChangeCommitted += new System.EventHandler(this.CMB_User_SelectionChangeCommitted);
             // BTN_Mente_File_Slt
             this.BTN_Mente_File_Slt.Location = new System.Drawing.Point(10, 10);
             this.BTN_Mente_File_Slt.Name = "BTN_Mente_File_Slt";
             this.BTN_Mente_File_Slt.Size = new System.Drawing.Size(105, 28);
-            this.BTN_Mente_File_Slt.UseVisualStyleBackColor = false;
             this.BTN_Mente_File_Slt.Text = "ファイル選択";
             this.BTN_Mente_File_Slt.Click += new System.EventHandler(this.MT_StatusBar_BTN_Click);
             // BTN_Mente_File_Save
             this.BTN_Mente_File_Save.Location = new System.Drawing.Point(122, 10);
             this.BTN_Mente_File_Save.Name = "BTN_Mente_File_Save";
             this.BTN_Mente_File_Save.Size = new System.Drawing.Size(105, 28);
-            this.BTN_Mente_File_Save.UseVisualStyleBackColor = false;
             this.BTN_Mente_File_Save.Text = "ファイル保存";
             this.BTN_Mente_File_Save.Click += new System.EventHandler(this.MT_StatusBar_BTN_Click);
             // LBL_Mente_FileName
@@ -1414,7 +1301,6 @@ namespace QuaviTec
             this.BTN_Mente_Default.Location = new System.Drawing.Point(700, 10);
             this.BTN_Mente_Default.Name = "BTN_Mente_Default";
             this.BTN_Mente_Default.Size = new System.Drawing.Size(105, 28);
-            this.BTN_Mente_Default.UseVisualStyleBackColor = false;
             this.BTN_Mente_Default.Text = "デフォルト";
             this.BTN_Mente_Default.Click += new System.EventHandler(this.BTN_Mente_Default_Click);
             // label38
@@ -1426,7 +1312,6 @@ namespace QuaviTec
             this.BTN_Pj_mode.Location = new System.Drawing.Point(180, 55);
             this.BTN_Pj_mode.Name = "BTN_Pj_mode";
             this.BTN_Pj_mode.Size = new System.Drawing.Size(160, 26);
-            this.BTN_Pj_mode.UseVisualStyleBackColor = false;
             this.BTN_Pj_mode.Text = "No Data";
             this.BTN_Pj_mode.Click += new System.EventHandler(this.BTN_Mente_Click);
             // label39
@@ -1438,7 +1323,6 @@ namespace QuaviTec
             this.BTN_Pj_on_mode.Location = new System.Drawing.Point(180, 86);
             this.BTN_Pj_on_mode.Name = "BTN_Pj_on_mode";
             this.BTN_Pj_on_mode.Size = new System.Drawing.Size(160, 26);
-            this.BTN_Pj_on_mode.UseVisualStyleBackColor = false;
             this.BTN_Pj_on_mode.Text = "No Data";
             this.BTN_Pj_on_mode.Click += new System.EventHandler(this.BTN_Mente_Click);
             // label40
@@ -1451,15 +1335,7 @@ namespace QuaviTec
             this.CMB_PjCmd_Out2_1.Name = "CMB_PjCmd_Out2_1";
             this.CMB_PjCmd_Out2_1.Size = new System.Drawing.Size(160, 20);
             this.CMB_PjCmd_Out2_1.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.CMB_PjCmd_Out2_1.Items.AddRange(new object[] {
-                "ｺﾏﾝﾄﾞﾅｼ",
-            "RGB1",
-            "RGB2",
-            "VIDEO1",
-            "VIDEO2",
-            "ｵﾌﾟｼｮﾝ1",
-            "ｵﾌﾟｼｮﾝ2",
-            "No Data"});
+            this.CMB_PjCmd_Out2_1.Items.AddRange(sKindItems);
             this.CMB_PjCmd_Out2_1.SelectionChangeCommitted += new System.EventHandler(this.CMB_PJMulti_Out2_SelectionChangeCommitted);
             // label41
             this.label41.Location = new System.Drawing.Point(10, 153);
@@ -1471,15 +1347,7 @@ namespace QuaviTec
             this.CMB_PjCmd_Out2_2.Name = "CMB_PjCmd_Out2_2";
             this.CMB_PjCmd_Out2_2.Size = new System.Drawing.Size(160, 20);
             this.CMB_PjCmd_Out2_2.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.CMB_PjCmd_Out2_2.Items.AddRange(new object[] {
-                "ｺﾏﾝﾄﾞﾅｼ",
-            "RGB1",
-            "RGB2",
-            "VIDEO1",
-            "VIDEO2",
-            "ｵﾌﾟｼｮﾝ1",
-            "ｵﾌﾟｼｮﾝ2",
-            "No Data"});
+            this.CMB_PjCmd_Out2_2.Items.AddRange(sKindItems);
             this.CMB_PjCmd_Out2_2.SelectionChangeCommitted += new System.EventHandler(this.CMB_PJMulti_Out2_SelectionChangeCommitted);
             // label42
             this.label42.Location = new System.Drawing.Point(10, 184);
@@ -1491,15 +1359,7 @@ namespace QuaviTec
             this.CMB_PjCmd_Out2_3.Name = "CMB_PjCmd_Out2_3";
             this.CMB_PjCmd_Out2_3.Size = new System.Drawing.Size(160, 20);
             this.CMB_PjCmd_Out2_3.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.CMB_PjCmd_Out2_3.Items.AddRange(new object[] {
-                "ｺﾏﾝﾄﾞﾅｼ",
-            "RGB1",
-            "RGB2",
-            "VIDEO1",
-            "VIDEO2",
-            "ｵﾌﾟｼｮﾝ1",
-            "ｵﾌﾟｼｮﾝ2",
-            "No Data"});
+            this.CMB_PjCmd_Out2_3.Items.AddRange(sKindItems);
             this.CMB_PjCmd_Out2_3.SelectionChangeCommitted += new System.EventHandler(this.CMB_PJMulti_Out2_SelectionChangeCommitted);
             // label43
             this.label43.Location = new System.Drawing.Point(10, 215);
@@ -1511,15 +1371,7 @@ namespace QuaviTec
             this.CMB_PjCmd_Out2_4.Name = "CMB_PjCmd_Out2_4";
             this.CMB_PjCmd_Out2_4.Size = new System.Drawing.Size(160, 20);
             this.CMB_PjCmd_Out2_4.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.CMB_PjCmd_Out2_4.Items.AddRange(new object[] {
-                "ｺﾏﾝﾄﾞﾅｼ",
-            "RGB1",
-            "RGB2",
-            "VIDEO1",
-            "VIDEO2",
-            "ｵﾌﾟｼｮﾝ1",
-            "ｵﾌﾟｼｮﾝ2",
-            "No Data"});
+            this.CMB_PjCmd_Out2_4.Items.AddRange(sKindItems);
             this.CMB_PjCmd_Out2_4.SelectionChangeCommitted += new System.EventHandler(this.CMB_PJMulti_Out2_SelectionChangeCommitted);
             // label44
             this.label44.Location = new System.Drawing.Point(10, 246);
@@ -1531,15 +1383,7 @@ namespace QuaviTec
             this.CMB_PjCmd_Out2_5.Name = "CMB_PjCmd_Out2_5";
             this.CMB_PjCmd_Out2_5.Size = new System.Drawing.Size(160, 20);
             this.CMB_PjCmd_Out2_5.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.CMB_PjCmd_Out2_5.Items.AddRange(new object[] {
-                "ｺﾏﾝﾄﾞﾅｼ",
-            "RGB1",
-            "RGB2",
-            "VIDEO1",
-            "VIDEO2",
-            "ｵﾌﾟｼｮﾝ1",
-            "ｵﾌﾟｼｮﾝ2",
-            "No Data"});
+            this.CMB_PjCmd_Out2_5.Items.AddRange(sKindItems);
             this.CMB_PjCmd_Out2_5.SelectionChangeCommitted += new System.EventHandler(this.CMB_PJMulti_Out2_SelectionChangeCommitted);
             // label45
             this.label45.Location = new System.Drawing.Point(10, 277);
@@ -1551,15 +1395,7 @@ namespace QuaviTec
             this.CMB_PjCmd_Out2_6.Name = "CMB_PjCmd_Out2_6";
             this.CMB_PjCmd_Out2_6.Size = new System.Drawing.Size(160, 20);
             this.CMB_PjCmd_Out2_6.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.CMB_PjCmd_Out2_6.Items.AddRange(new object[] {
-                "ｺﾏﾝﾄﾞﾅｼ",
-            "RGB1",
-            "RGB2",
-            "VIDEO1",
-            "VIDEO2",
-            "ｵﾌﾟｼｮﾝ1",
-            "ｵﾌﾟｼｮﾝ2",
-            "No Data"});
+            this.CMB_PjCmd_Out2_6.Items.AddRange(sKindItems);
             this.CMB_PjCmd_Out2_6.SelectionChangeCommitted += new System.EventHandler(this.CMB_PJMulti_Out2_SelectionChangeCommitted);
             // label46
             this.label46.Location = new System.Drawing.Point(10, 308);
@@ -1571,15 +1407,7 @@ namespace QuaviTec
             this.CMB_PjCmd_Out2_7.Name = "CMB_PjCmd_Out2_7";
             this.CMB_PjCmd_Out2_7.Size = new System.Drawing.Size(160, 20);
             this.CMB_PjCmd_Out2_7.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.CMB_PjCmd_Out2_7.Items.AddRange(new object[] {
-                "ｺﾏﾝﾄﾞﾅｼ",
-            "RGB1",
-            "RGB2",
-            "VIDEO1",
-            "VIDEO2",
-            "ｵﾌﾟｼｮﾝ1",
-            "ｵﾌﾟｼｮﾝ2",
-            "No Data"});
+            this.CMB_PjCmd_Out2_7.Items.AddRange(sKindItems);
             this.CMB_PjCmd_Out2_7.SelectionChangeCommitted += new System.EventHandler(this.CMB_PJMulti_Out2_SelectionChangeCommitted);
             // label47
             this.label47.Location = new System.Drawing.Point(355, 60);
@@ -1591,15 +1419,7 @@ namespace QuaviTec
             this.CMB_PjCmd_Out2_8.Name = "CMB_PjCmd_Out2_8";
             this.CMB_PjCmd_Out2_8.Size = new System.Drawing.Size(160, 20);
             this.CMB_PjCmd_Out2_8.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.CMB_PjCmd_Out2_8.Items.AddRange(new object[] {
-                "ｺﾏﾝﾄﾞﾅｼ",
-            "RGB1",
-            "RGB2",
-            "VIDEO1",
-            "VIDEO2",
-            "ｵﾌﾟｼｮﾝ1",
-            "ｵﾌﾟｼｮﾝ2",
-            "No Data"});
+            this.CMB_PjCmd_Out2_8.Items.AddRange(sKindItems);
             this.CMB_PjCmd_Out2_8.SelectionChangeCommitted += new System.EventHandler(this.CMB_PJMulti_Out2_SelectionChangeCommitted);
             // label48
             this.label48.Location = new System.Drawing.Point(355, 91);
@@ -1611,15 +1431,7 @@ namespace QuaviTec
             this.CMB_PjCmd_Out3_1.Name = "CMB_PjCmd_Out3_1";
             this.CMB_PjCmd_Out3_1.Size = new System.Drawing.Size(160, 20);
             this.CMB_PjCmd_Out3_1.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.CMB_PjCmd_Out3_1.Items.AddRange(new object[] {
-                "ｺﾏﾝﾄﾞﾅｼ",
-            "RGB1",
-            "RGB2",
-            "VIDEO1",
-            "VIDEO2",
-            "ｵﾌﾟｼｮﾝ1",
-            "ｵﾌﾟｼｮﾝ2",
-            "No Data"});
+            this.CMB_PjCmd_Out3_1.Items.AddRange(sKindItems);
             this.CMB_PjCmd_Out3_1.SelectionChangeCommitted += new System.EventHandler(this.CMB_PJMulti_Out3_SelectionChangeCommitted);
             // label49
             this.label49.Location = new System.Drawing.Point(355, 122);
@@ -1631,15 +1443,7 @@ namespace QuaviTec
             this.CMB_PjCmd_Out3_2.Name = "CMB_PjCmd_Out3_2";
             this.CMB_PjCmd_Out3_2.Size = new System.Drawing.Size(160, 20);
             this.CMB_PjCmd_Out3_2.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.CMB_PjCmd_Out3_2.Items.AddRange(new object[] {
-                "ｺﾏﾝﾄﾞﾅｼ",
-            "RGB1",
-            "RGB2",
-            "VIDEO1",
-            "VIDEO2",
-            "ｵﾌﾟｼｮﾝ1",
-            "ｵﾌﾟｼｮﾝ2",
-            "No Data"});
+            this.CMB_PjCmd_Out3_2.Items.AddRange(sKindItems);
             this.CMB_PjCmd_Out3_2.SelectionChangeCommitted += new System.EventHandler(this.CMB_PJMulti_Out3_SelectionChangeCommitted);
             // label50
             this.label50.Location = new System.Drawing.Point(355, 153);
@@ -1651,15 +1455,7 @@ namespace QuaviTec
             this.CMB_PjCmd_Out3_3.Name = "CMB_PjCmd_Out3_3";
             this.CMB_PjCmd_Out3_3.Size = new System.Drawing.Size(160, 20);
             this.CMB_PjCmd_Out3_3.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.CMB_PjCmd_Out3_3.Items.AddRange(new object[] {
-                "ｺﾏﾝﾄﾞﾅｼ",
-            "RGB1",
-            "RGB2",
-            "VIDEO1",
-            "VIDEO2",
-            "ｵﾌﾟｼｮﾝ1",
-            "ｵﾌﾟｼｮﾝ2",
-            "No Data"});
+            this.CMB_PjCmd_Out3_3.Items.AddRange(sKindItems);
             this.CMB_PjCmd_Out3_3.SelectionChangeCommitted += new System.EventHandler(this.CMB_PJMulti_Out3_SelectionChangeCommitted);
             // label51
             this.label51.Location = new System.Drawing.Point(355, 184);
@@ -1671,15 +1467,7 @@ namespace QuaviTec
             this.CMB_PjCmd_Out3_4.Name = "CMB_PjCmd_Out3_4";
             this.CMB_PjCmd_Out3_4.Size = new System.Drawing.Size(160, 20);
             this.CMB_PjCmd_Out3_4.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.CMB_PjCmd_Out3_4.Items.AddRange(new object[] {
-                "ｺﾏﾝﾄﾞﾅｼ",
-            "RGB1",
-            "RGB2",
-            "VIDEO1",
-            "VIDEO2",
-            "ｵﾌﾟｼｮﾝ1",
-            "ｵﾌﾟｼｮﾝ2",
-            "No Data"});
+            this.CMB_PjCmd_Out3_4.Items.AddRange(sKindItems);
             this.CMB_PjCmd_Out3_4.SelectionChangeCommitted += new System.EventHandler(this.CMB_PJMulti_Out3_SelectionChangeCommitted);
             // label52
             this.label52.Location = new System.Drawing.Point(355, 215);
@@ -1691,15 +1479,7 @@ namespace QuaviTec
             this.CMB_PjCmd_Out3_5.Name = "CMB_PjCmd_Out3_5";
             this.CMB_PjCmd_Out3_5.Size = new System.Drawing.Size(160, 20);
             this.CMB_PjCmd_Out3_5.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.CMB_PjCmd_Out3_5.Items.AddRange(new object[] {
-                "ｺﾏﾝﾄﾞﾅｼ",
-            "RGB1",
-            "RGB2",
-            "VIDEO1",
-            "VIDEO2",
-            "ｵﾌﾟｼｮﾝ1",
-            "ｵﾌﾟｼｮﾝ2",
-            "No Data"});
+            this.CMB_PjCmd_Out3_5.Items.AddRange(sKindItems);
             this.CMB_PjCmd_Out3_5.SelectionChangeCommitted += new System.EventHandler(this.CMB_PJMulti_Out3_SelectionChangeCommitted);
             // label53
             this.label53.Location = new System.Drawing.Point(355, 246);
@@ -1711,15 +1491,7 @@ namespace QuaviTec
             this.CMB_PjCmd_Out3_6.Name = "CMB_PjCmd_Out3_6";
             this.CMB_PjCmd_Out3_6.Size = new System.Drawing.Size(160, 20);
             this.CMB_PjCmd_Out3_6.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.CMB_PjCmd_Out3_6.Items.AddRange(new object[] {
-                "ｺﾏﾝﾄﾞﾅｼ",
-            "RGB1",
-            "RGB2",
-            "VIDEO1",
-            "VIDEO2",
-            "ｵﾌﾟｼｮﾝ1",
-            "ｵﾌﾟｼｮﾝ2",
-            "No Data"});
+            this.CMB_PjCmd_Out3_6.Items.AddRange(sKindItems);
             this.CMB_PjCmd_Out3_6.SelectionChangeCommitted += new System.EventHandler(this.CMB_PJMulti_Out3_SelectionChangeCommitted);
             // label54
             this.label54.Location = new System.Drawing.Point(355, 277);
@@ -1731,15 +1503,7 @@ namespace QuaviTec
             this.CMB_PjCmd_Out3_7.Name = "CMB_PjCmd_Out3_7";
             this.CMB_PjCmd_Out3_7.Size = new System.Drawing.Size(160, 20);
             this.CMB_PjCmd_Out3_7.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.CMB_PjCmd_Out3_7.Items.AddRange(new object[] {
-                "ｺﾏﾝﾄﾞﾅｼ",
-            "RGB1",
-            "RGB2",
-            "VIDEO1",
-            "VIDEO2",
-            "ｵﾌﾟｼｮﾝ1",
-            "ｵﾌﾟｼｮﾝ2",
-            "No Data"});
+            this.CMB_PjCmd_Out3_7.Items.AddRange(sKindItems);
             this.CMB_PjCmd_Out3_7.SelectionChangeCommitted += new System.EventHandler(this.CMB_PJMulti_Out3_SelectionChangeCommitted);
             // label55
             this.label55.Location = new System.Drawing.Point(355, 308);
@@ -1751,49 +1515,36 @@ namespace QuaviTec
             this.CMB_PjCmd_Out3_8.Name = "CMB_PjCmd_Out3_8";
             this.CMB_PjCmd_Out3_8.Size = new System.Drawing.Size(160, 20);
             this.CMB_PjCmd_Out3_8.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.CMB_PjCmd_Out3_8.Items.AddRange(new object[] {
-                "ｺﾏﾝﾄﾞﾅｼ",
-            "RGB1",
-            "RGB2",
-            "VIDEO1",
-            "VIDEO2",
-            "ｵﾌﾟｼｮﾝ1",
-            "ｵﾌﾟｼｮﾝ2",
-            "No Data"});
+            this.CMB_PjCmd_Out3_8.Items.AddRange(sKindItems);
             this.CMB_PjCmd_Out3_8.SelectionChangeCommitted += new System.EventHandler(this.CMB_PJMulti_Out3_SelectionChangeCommitted);
             // BTN_EncDec_AllRcv
             this.BTN_EncDec_AllRcv.Location = new System.Drawing.Point(10, 10);
             this.BTN_EncDec_AllRcv.Name = "BTN_EncDec_AllRcv";
             this.BTN_EncDec_AllRcv.Size = new System.Drawing.Size(105, 28);
-            this.BTN_EncDec_AllRcv.UseVisualStyleBackColor = false;
             this.BTN_EncDec_AllRcv.Text = "受信";
             this.BTN_EncDec_AllRcv.Click += new System.EventHandler(this.EncDecDefault_StatusBar_BTN_Click);
             // BTN_EncDec_AllSend
             this.BTN_EncDec_AllSend.Location = new System.Drawing.Point(122, 10);
             this.BTN_EncDec_AllSend.Name = "BTN_EncDec_AllSend";
             this.BTN_EncDec_AllSend.Size = new System.Drawing.Size(105, 28);
-            this.BTN_EncDec_AllSend.UseVisualStyleBackColor = false;
             this.BTN_EncDec_AllSend.Text = "送信";
             this.BTN_EncDec_AllSend.Click += new System.EventHandler(this.EncDecDefault_StatusBar_BTN_Click);
             // BTN_EncDec_File_Slt
             this.BTN_EncDec_File_Slt.Location = new System.Drawing.Point(234, 10);
             this.BTN_EncDec_File_Slt.Name = "BTN_EncDec_File_Slt";
             this.BTN_EncDec_File_Slt.Size = new System.Drawing.Size(105, 28);
-            this.BTN_EncDec_File_Slt.UseVisualStyleBackColor = false;
             this.BTN_EncDec_File_Slt.Text = "ファイル選択";
             this.BTN_EncDec_File_Slt.Click += new System.EventHandler(this.EncDecDefault_StatusBar_BTN_Click);
             // BTN_EncDec_File_Save
             this.BTN_EncDec_File_Save.Location = new System.Drawing.Point(346, 10);
             this.BTN_EncDec_File_Save.Name = "BTN_EncDec_File_Save";
             this.BTN_EncDec_File_Save.Size = new System.Drawing.Size(105, 28);
-            this.BTN_EncDec_File_Save.UseVisualStyleBackColor = false;
             this.BTN_EncDec_File_Save.Text = "ファイル保存";
             this.BTN_EncDec_File_Save.Click += new System.EventHandler(this.EncDecDefault_StatusBar_BTN_Click);
             // BTN_EncDec_Default
             this.BTN_EncDec_Default.Location = new System.Drawing.Point(458, 10);
             this.BTN_EncDec_Default.Name = "BTN_EncDec_Default";
             this.BTN_EncDec_Default.Size = new System.Drawing.Size(105, 28);
-            this.BTN_EncDec_Default.UseVisualStyleBackColor = false;
             this.BTN_EncDec_Default.Text = "デフォルト";
             this.BTN_EncDec_Default.Click += new System.EventHandler(this.EncDecDefault_StatusBar_BTN_Click);
             // LBL_Encdec_File_Name
@@ -1811,40 +1562,7 @@ namespace QuaviTec
             this.CMB_Out_size.Name = "CMB_Out_size";
             this.CMB_Out_size.Size = new System.Drawing.Size(160, 20);
             this.CMB_Out_size.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.CMB_Out_size.Items.AddRange(new object[] {
-                "[00] 640x480",
-            "[01] 800x600",
-            "[02] 1024x768",
-            "[03] 1280x768",
-            "[04] 1280x800",
-            "[05] 1280x1024",
-            "[06] 1360x768",
-            "[07] 1366x768",
-            "[08] 1400x1050",
-            "[09] 1440x900",
-            "[10] 1600x900",
-            "[11] 1600x1200",
-            "[12] 1680x1050",
-            "[13] 1920x1080",
-            "[14] 1920x1200",
-            "[15] 1280x720",
-            "[16] 720x480",
-            "[17] 720x576",
-            "[18] 480i",
-            "[19] 576i",
-            "[20] 480p",
-            "[21] 576p",
-            "[22] 720p50",
-            "[23] 720p60",
-            "[24] 1080i50",
-            "[25] 1080i60",
-            "[26] 1080p24",
-            "[27] 1080p50",
-            "[28] 1080p60",
-            "[29] 1152x864",
-            "[30] 1280x960",
-            "[31] 2048x1080",
-            "No Data"});
+            this.CMB_Out_size.Items.AddRange(sResoItems);
             this.CMB_Out_size.SelectionChangeCommitted += new System.EventHandler(this.CMB_EncDecDefault_SelectionChangeCommitted);
             // label57
             this.label57.Location = new System.Drawing.Point(10, 91);
@@ -1855,7 +1573,6 @@ namespace QuaviTec
             this.BTN_Out_format.Location = new System.Drawing.Point(180, 86);
             this.BTN_Out_format.Name = "BTN_Out_format";
             this.BTN_Out_format.Size = new System.Drawing.Size(160, 26);
-            this.BTN_Out_format.UseVisualStyleBackColor = false;
             this.BTN_Out_format.Text = "No Data";
             this.BTN_Out_format.Click += new System.EventHandler(this.BTN_EncDecDefault_Click);
             // label58
@@ -1867,7 +1584,6 @@ namespace QuaviTec
             this.BTN_Scling_HDMI1_Digtal.Location = new System.Drawing.Point(180, 117);
             this.BTN_Scling_HDMI1_Digtal.Name = "BTN_Scling_HDMI1_Digtal";
             this.BTN_Scling_HDMI1_Digtal.Size = new System.Drawing.Size(160, 26);
-            this.BTN_Scling_HDMI1_Digtal.UseVisualStyleBackColor = false;
             this.BTN_Scling_HDMI1_Digtal.Text = "No Data";
             this.BTN_Scling_HDMI1_Digtal.Click += new System.EventHandler(this.BTN_EncDecDefault_Click);
             // label59
@@ -1880,24 +1596,7 @@ namespace QuaviTec
             this.CMB_Scl_size_HDMI1_Digtal.Name = "CMB_Scl_size_HDMI1_Digtal";
             this.CMB_Scl_size_HDMI1_Digtal.Size = new System.Drawing.Size(160, 20);
             this.CMB_Scl_size_HDMI1_Digtal.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.CMB_Scl_size_HDMI1_Digtal.Items.AddRange(new object[] {
-                "[00] 640x480",
-            "[01] 800x600",
-            "[02] 1024x768",
-            "[03] 1280x768",
-            "[04] 1280x800",
-            "[05] 1280x1024",
-            "[06] 1360x768",
-            "[07] 1366x768",
-            "[08] 1400x1050",
-            "[09] 1440x900",
-            "[10] 1600x900",
-            "[11] 1600x1200",
-            "[12] 1680x1050",
-            "[13] 1920x1080",
-            "[14] 1920x1200",
-            "[15] 1280x720",
-            "No Data"});
+            this.CMB_Scl_size_HDMI1_Digtal.Items.AddRange(sSclItems);
             this.CMB_Scl_size_HDMI1_Digtal.SelectionChangeCommitted += new System.EventHandler(this.CMB_EncDecDefault_SelectionChangeCommitted);
             // label60
             this.label60.Location = new System.Drawing.Point(10, 184);
@@ -1908,7 +1607,6 @@ namespace QuaviTec
             this.BTN_Scl_aspct_HDMI1_Digtal.Location = new System.Drawing.Point(180, 179);
             this.BTN_Scl_aspct_HDMI1_Digtal.Name = "BTN_Scl_aspct_HDMI1_Digtal";
             this.BTN_Scl_aspct_HDMI1_Digtal.Size = new System.Drawing.Size(160, 26);
-            this.BTN_Scl_aspct_HDMI1_Digtal.UseVisualStyleBackColor = false;
             this.BTN_Scl_aspct_HDMI1_Digtal.Text = "No Data";
             this.BTN_Scl_aspct_HDMI1_Digtal.Click += new System.EventHandler(this.BTN_EncDecDefault_Click);
             // label61
@@ -1920,7 +1618,6 @@ namespace QuaviTec
             this.BTN_Scling_HDMI2_Digtal.Location = new System.Drawing.Point(180, 210);
             this.BTN_Scling_HDMI2_Digtal.Name = "BTN_Scling_HDMI2_Digtal";
             this.BTN_Scling_HDMI2_Digtal.Size = new System.Drawing.Size(160, 26);
-            this.BTN_Scling_HDMI2_Digtal.UseVisualStyleBackColor = false;
             this.BTN_Scling_HDMI2_Digtal.Text = "No Data";
             this.BTN_Scling_HDMI2_Digtal.Click += new System.EventHandler(this.BTN_EncDecDefault_Click);
             // label62
@@ -1933,24 +1630,7 @@ namespace QuaviTec
             this.CMB_Scl_size_HDMI2_Digtal.Name = "CMB_Scl_size_HDMI2_Digtal";
             this.CMB_Scl_size_HDMI2_Digtal.Size = new System.Drawing.Size(160, 20);
             this.CMB_Scl_size_HDMI2_Digtal.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.CMB_Scl_size_HDMI2_Digtal.Items.AddRange(new object[] {
-                "[00] 640x480",
-            "[01] 800x600",
-            "[02] 1024x768",
-            "[03] 1280x768",
-            "[04] 1280x800",
-            "[05] 1280x1024",
-            "[06] 1360x768",
-            "[07] 1366x768",
-            "[08] 1400x1050",
-            "[09] 1440x900",
-            "[10] 1600x900",
-            "[11] 1600x1200",
-            "[12] 1680x1050",
-            "[13] 1920x1080",
-            "[14] 1920x1200",
-            "[15] 1280x720",
-            "No Data"});
+            this.CMB_Scl_size_HDMI2_Digtal.Items.AddRange(sSclItems);
             this.CMB_Scl_size_HDMI2_Digtal.SelectionChangeCommitted += new System.EventHandler(this.CMB_EncDecDefault_SelectionChangeCommitted);
             // label63
             this.label63.Location = new System.Drawing.Point(10, 277);
@@ -1961,7 +1641,6 @@ namespace QuaviTec
             this.BTN_Scl_aspct_HDMI2_Digtal.Location = new System.Drawing.Point(180, 272);
             this.BTN_Scl_aspct_HDMI2_Digtal.Name = "BTN_Scl_aspct_HDMI2_Digtal";
             this.BTN_Scl_aspct_HDMI2_Digtal.Size = new System.Drawing.Size(160, 26);
-            this.BTN_Scl_aspct_HDMI2_Digtal.UseVisualStyleBackColor = false;
             this.BTN_Scl_aspct_HDMI2_Digtal.Text = "No Data";
             this.BTN_Scl_aspct_HDMI2_Digtal.Click += new System.EventHandler(this.BTN_EncDecDefault_Click);
             // label64
@@ -1973,7 +1652,6 @@ namespace QuaviTec
             this.BTN_Scling_VGA1_Digtal.Location = new System.Drawing.Point(180, 303);
             this.BTN_Scling_VGA1_Digtal.Name = "BTN_Scling_VGA1_Digtal";
             this.BTN_Scling_VGA1_Digtal.Size = new System.Drawing.Size(160, 26);
-            this.BTN_Scling_VGA1_Digtal.UseVisualStyleBackColor = false;
             this.BTN_Scling_VGA1_Digtal.Text = "No Data";
             this.BTN_Scling_VGA1_Digtal.Click += new System.EventHandler(this.BTN_EncDecDefault_Click);
             // label65
@@ -1986,24 +1664,7 @@ namespace QuaviTec
             this.CMB_Scl_size_VGA1_Digtal.Name = "CMB_Scl_size_VGA1_Digtal";
             this.CMB_Scl_size_VGA1_Digtal.Size = new System.Drawing.Size(160, 20);
             this.CMB_Scl_size_VGA1_Digtal.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.CMB_Scl_size_VGA1_Digtal.Items.AddRange(new object[] {
-                "[00] 640x480",
-            "[01] 800x600",
-            "[02] 1024x768",
-            "[03] 1280x768",
-            "[04] 1280x800",
-            "[05] 1280x1024",
-            "[06] 1360x768",
-            "[07] 1366x768",
-            "[08] 1400x1050",
-            "[09] 1440x900",
-            "[10] 1600x900",
-            "[11] 1600x1200",
-            "[12] 1680x1050",
-            "[13] 1920x1080",
-            "[14] 1920x1200",
-            "[15] 1280x720",
-            "No Data"});
+            this.CMB_Scl_size_VGA1_Digtal.Items.AddRange(sSclItems);
             this.CMB_Scl_size_VGA1_Digtal.SelectionChangeCommitted += new System.EventHandler(this.CMB_EncDecDefault_SelectionChangeCommitted);
             // label66
             this.label66.Location = new System.Drawing.Point(10, 370);
@@ -2014,7 +1675,6 @@ namespace QuaviTec
             this.BTN_Scl_aspct_VGA1_Digtal.Location = new System.Drawing.Point(180, 365);
             this.BTN_Scl_aspct_VGA1_Digtal.Name = "BTN_Scl_aspct_VGA1_Digtal";
             this.BTN_Scl_aspct_VGA1_Digtal.Size = new System.Drawing.Size(160, 26);
-            this.BTN_Scl_aspct_VGA1_Digtal.UseVisualStyleBackColor = false;
             this.BTN_Scl_aspct_VGA1_Digtal.Text = "No Data";
             this.BTN_Scl_aspct_VGA1_Digtal.Click += new System.EventHandler(this.BTN_EncDecDefault_Click);
             // label67
@@ -2026,7 +1686,6 @@ namespace QuaviTec
             this.BTN_Scling_VGA2_Digtal.Location = new System.Drawing.Point(180, 396);
             this.BTN_Scling_VGA2_Digtal.Name = "BTN_Scling_VGA2_Digtal";
             this.BTN_Scling_VGA2_Digtal.Size = new System.Drawing.Size(160, 26);
-            this.BTN_Scling_VGA2_Digtal.UseVisualStyleBackColor = false;
             this.BTN_Scling_VGA2_Digtal.Text = "No Data";
             this.BTN_Scling_VGA2_Digtal.Click += new System.EventHandler(this.BTN_EncDecDefault_Click);
             // label68
@@ -2039,24 +1698,7 @@ namespace QuaviTec
             this.CMB_Scl_size_VGA2_Digtal.Name = "CMB_Scl_size_VGA2_Digtal";
             this.CMB_Scl_size_VGA2_Digtal.Size = new System.Drawing.Size(160, 20);
             this.CMB_Scl_size_VGA2_Digtal.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.CMB_Scl_size_VGA2_Digtal.Items.AddRange(new object[] {
-                "[00] 640x480",
-            "[01] 800x600",
-            "[02] 1024x768",
-            "[03] 1280x768",
-            "[04] 1280x800",
-            "[05] 1280x1024",
-            "[06] 1360x768",
-            "[07] 1366x768",
-            "[08] 1400x1050",
-            "[09] 1440x900",
-            "[10] 1600x900",
-            "[11] 1600x1200",
-            "[12] 1680x1050",
-            "[13] 1920x1080",
-            "[14] 1920x1200",
-            "[15] 1280x720",
-            "No Data"});
+            this.CMB_Scl_size_VGA2_Digtal.Items.AddRange(sSclItems);
             this.CMB_Scl_size_VGA2_Digtal.SelectionChangeCommitted += new System.EventHandler(this.CMB_EncDecDefault_SelectionChangeCommitted);
             // label69
             this.label69.Location = new System.Drawing.Point(355, 91);
@@ -2067,7 +1709,6 @@ namespace QuaviTec
             this.BTN_Scl_aspct_VGA2_Digtal.Location = new System.Drawing.Point(525, 86);
             this.BTN_Scl_aspct_VGA2_Digtal.Name = "BTN_Scl_aspct_VGA2_Digtal";
             this.BTN_Scl_aspct_VGA2_Digtal.Size = new System.Drawing.Size(160, 26);
-            this.BTN_Scl_aspct_VGA2_Digtal.UseVisualStyleBackColor = false;
             this.BTN_Scl_aspct_VGA2_Digtal.Text = "No Data";
             this.BTN_Scl_aspct_VGA2_Digtal.Click += new System.EventHandler(this.BTN_EncDecDefault_Click);
             // label70
@@ -2079,7 +1720,6 @@ namespace QuaviTec
             this.BTN_Scling_VIDEO1_Digtal.Location = new System.Drawing.Point(525, 117);
             this.BTN_Scling_VIDEO1_Digtal.Name = "BTN_Scling_VIDEO1_Digtal";
             this.BTN_Scling_VIDEO1_Digtal.Size = new System.Drawing.Size(160, 26);
-            this.BTN_Scling_VIDEO1_Digtal.UseVisualStyleBackColor = false;
             this.BTN_Scling_VIDEO1_Digtal.Text = "No Data";
             this.BTN_Scling_VIDEO1_Digtal.Click += new System.EventHandler(this.BTN_EncDecDefault_Click);
             // label71
@@ -2092,24 +1732,7 @@ namespace QuaviTec
             this.CMB_Scl_size_VIDEO1_Digtal.Name = "CMB_Scl_size_VIDEO1_Digtal";
             this.CMB_Scl_size_VIDEO1_Digtal.Size = new System.Drawing.Size(160, 20);
             this.CMB_Scl_size_VIDEO1_Digtal.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.CMB_Scl_size_VIDEO1_Digtal.Items.AddRange(new object[] {
-                "[00] 640x480",
-            "[01] 800x600",
-            "[02] 1024x768",
-            "[03] 1280x768",
-            "[04] 1280x800",
-            "[05] 1280x1024",
-            "[06] 1360x768",
-            "[07] 1366x768",
-            "[08] 1400x1050",
-            "[09] 1440x900",
-            "[10] 1600x900",
-            "[11] 1600x1200",
-            "[12] 1680x1050",
-            "[13] 1920x1080",
-            "[14] 1920x1200",
-            "[15] 1280x720",
-            "No Data"});
+            this.CMB_Scl_size_VIDEO1_Digtal.Items.AddRange(sSclItems);
             this.CMB_Scl_size_VIDEO1_Digtal.SelectionChangeCommitted += new System.EventHandler(this.CMB_EncDecDefault_SelectionChangeCommitted);
             // label72
             this.label72.Location = new System.Drawing.Point(355, 184);
@@ -2120,7 +1743,6 @@ namespace QuaviTec
             this.BTN_Scl_aspct_VIDEO1_Digtal.Location = new System.Drawing.Point(525, 179);
             this.BTN_Scl_aspct_VIDEO1_Digtal.Name = "BTN_Scl_aspct_VIDEO1_Digtal";
             this.BTN_Scl_aspct_VIDEO1_Digtal.Size = new System.Drawing.Size(160, 26);
-            this.BTN_Scl_aspct_VIDEO1_Digtal.UseVisualStyleBackColor = false;
             this.BTN_Scl_aspct_VIDEO1_Digtal.Text = "No Data";
             this.BTN_Scl_aspct_VIDEO1_Digtal.Click += new System.EventHandler(this.BTN_EncDecDefault_Click);
             // label73
@@ -2132,7 +1754,6 @@ namespace QuaviTec
             this.BTN_Scling_VIDEO2_Digtal.Location = new System.Drawing.Point(525, 210);
             this.BTN_Scling_VIDEO2_Digtal.Name = "BTN_Scling_VIDEO2_Digtal";
             this.BTN_Scling_VIDEO2_Digtal.Size = new System.Drawing.Size(160, 26);
-            this.BTN_Scling_VIDEO2_Digtal.UseVisualStyleBackColor = false;
             this.BTN_Scling_VIDEO2_Digtal.Text = "No Data";
             this.BTN_Scling_VIDEO2_Digtal.Click += new System.EventHandler(this.BTN_EncDecDefault_Click);
             // label74
@@ -2145,24 +1766,7 @@ namespace QuaviTec
             this.CMB_Scl_size_VIDEO2_Digtal.Name = "CMB_Scl_size_VIDEO2_Digtal";
             this.CMB_Scl_size_VIDEO2_Digtal.Size = new System.Drawing.Size(160, 20);
             this.CMB_Scl_size_VIDEO2_Digtal.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.CMB_Scl_size_VIDEO2_Digtal.Items.AddRange(new object[] {
-                "[00] 640x480",
-            "[01] 800x600",
-            "[02] 1024x768",
-            "[03] 1280x768",
-            "[04] 1280x800",
-            "[05] 1280x1024",
-            "[06] 1360x768",
-            "[07] 1366x768",
-            "[08] 1400x1050",
-            "[09] 1440x900",
-            "[10] 1600x900",
-            "[11] 1600x1200",
-            "[12] 1680x1050",
-            "[13] 1920x1080",
-            "[14] 1920x1200",
-            "[15] 1280x720",
-            "No Data"});
+            this.CMB_Scl_size_VIDEO2_Digtal.Items.AddRange(sSclItems);
             this.CMB_Scl_size_VIDEO2_Digtal.SelectionChangeCommitted += new System.EventHandler(this.CMB_EncDecDefault_SelectionChangeCommitted);
             // label75
             this.label75.Location = new System.Drawing.Point(355, 277);
@@ -2173,7 +1777,6 @@ namespace QuaviTec
             this.BTN_Scl_aspct_VIDEO2_Digtal.Location = new System.Drawing.Point(525, 272);
             this.BTN_Scl_aspct_VIDEO2_Digtal.Name = "BTN_Scl_aspct_VIDEO2_Digtal";
             this.BTN_Scl_aspct_VIDEO2_Digtal.Size = new System.Drawing.Size(160, 26);
-            this.BTN_Scl_aspct_VIDEO2_Digtal.UseVisualStyleBackColor = false;
             this.BTN_Scl_aspct_VIDEO2_Digtal.Text = "No Data";
             this.BTN_Scl_aspct_VIDEO2_Digtal.Click += new System.EventHandler(this.BTN_EncDecDefault_Click);
             // label76
@@ -2185,7 +1788,6 @@ namespace QuaviTec
             this.BTN_Use_type.Location = new System.Drawing.Point(525, 303);
             this.BTN_Use_type.Name = "BTN_Use_type";
             this.BTN_Use_type.Size = new System.Drawing.Size(160, 26);
-            this.BTN_Use_type.UseVisualStyleBackColor = false;
             this.BTN_Use_type.Text = "No Data";
             this.BTN_Use_type.Click += new System.EventHandler(this.BTN_EncDecDefault_Click);
             // label77
@@ -2197,7 +1799,6 @@ namespace QuaviTec
             this.BTN_Scling_SDI2.Location = new System.Drawing.Point(525, 334);
             this.BTN_Scling_SDI2.Name = "BTN_Scling_SDI2";
             this.BTN_Scling_SDI2.Size = new System.Drawing.Size(160, 26);
-            this.BTN_Scling_SDI2.UseVisualStyleBackColor = false;
             this.BTN_Scling_SDI2.Text = "No Data";
             this.BTN_Scling_SDI2.Click += new System.EventHandler(this.BTN_EncDecDefault_Click);
             // label78
@@ -2210,24 +1811,7 @@ namespace QuaviTec
             this.CMB_Scl_size_SDI2.Name = "CMB_Scl_size_SDI2";
             this.CMB_Scl_size_SDI2.Size = new System.Drawing.Size(160, 20);
             this.CMB_Scl_size_SDI2.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.CMB_Scl_size_SDI2.Items.AddRange(new object[] {
-                "[00] 640x480",
-            "[01] 800x600",
-            "[02] 1024x768",
-            "[03] 1280x768",
-            "[04] 1280x800",
-            "[05] 1280x1024",
-            "[06] 1360x768",
-            "[07] 1366x768",
-            "[08] 1400x1050",
-            "[09] 1440x900",
-            "[10] 1600x900",
-            "[11] 1600x1200",
-            "[12] 1680x1050",
-            "[13] 1920x1080",
-            "[14] 1920x1200",
-            "[15] 1280x720",
-            "No Data"});
+            this.CMB_Scl_size_SDI2.Items.AddRange(sSclItems);
             this.CMB_Scl_size_SDI2.SelectionChangeCommitted += new System.EventHandler(this.CMB_EncDecDefault_SelectionChangeCommitted);
             // label79
             this.label79.Location = new System.Drawing.Point(355, 401);
@@ -2238,7 +1822,6 @@ namespace QuaviTec
             this.BTN_Auto_input_size_VGA1.Location = new System.Drawing.Point(525, 396);
             this.BTN_Auto_input_size_VGA1.Name = "BTN_Auto_input_size_VGA1";
             this.BTN_Auto_input_size_VGA1.Size = new System.Drawing.Size(160, 26);
-            this.BTN_Auto_input_size_VGA1.UseVisualStyleBackColor = false;
             this.BTN_Auto_input_size_VGA1.Text = "No Data";
             this.BTN_Auto_input_size_VGA1.Click += new System.EventHandler(this.BTN_EncDecDefault_Click);
             // label80
@@ -2251,40 +1834,7 @@ namespace QuaviTec
             this.CMB_S_NO_VGA1.Name = "CMB_S_NO_VGA1";
             this.CMB_S_NO_VGA1.Size = new System.Drawing.Size(160, 20);
             this.CMB_S_NO_VGA1.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.CMB_S_NO_VGA1.Items.AddRange(new object[] {
-                "[00] 640x480",
-            "[01] 800x600",
-            "[02] 1024x768",
-            "[03] 1280x768",
-            "[04] 1280x800",
-            "[05] 1280x1024",
-            "[06] 1360x768",
-            "[07] 1366x768",
-            "[08] 1400x1050",
-            "[09] 1440x900",
-            "[10] 1600x900",
-            "[11] 1600x1200",
-            "[12] 1680x1050",
-            "[13] 1920x1080",
-            "[14] 1920x1200",
-            "[15] 1280x720",
-            "[16] 720x480",
-            "[17] 720x576",
-            "[18] 480i",
-            "[19] 576i",
-            "[20] 480p",
-            "[21] 576p",
-            "[22] 720p50",
-            "[23] 720p60",
-            "[24] 1080i50",
-            "[25] 1080i60",
-            "[26] 1080p24",
-            "[27] 1080p50",
-            "[28] 1080p60",
-            "[29] 1152x864",
-            "[30] 1280x960",
-            "[31] 2048x1080",
-            "No Data"});
+            this.CMB_S_NO_VGA1.Items.AddRange(sResoItems);
             this.CMB_S_NO_VGA1.SelectionChangeCommitted += new System.EventHandler(this.CMB_EncDecDefault_SelectionChangeCommitted);
             // label81
             this.label81.Location = new System.Drawing.Point(700, 91);
@@ -2295,7 +1845,6 @@ namespace QuaviTec
             this.BTN_Auto_input_size_VGA2.Location = new System.Drawing.Point(870, 86);
             this.BTN_Auto_input_size_VGA2.Name = "BTN_Auto_input_size_VGA2";
             this.BTN_Auto_input_size_VGA2.Size = new System.Drawing.Size(160, 26);
-            this.BTN_Auto_input_size_VGA2.UseVisualStyleBackColor = false;
             this.BTN_Auto_input_size_VGA2.Text = "No Data";
             this.BTN_Auto_input_size_VGA2.Click += new System.EventHandler(this.BTN_EncDecDefault_Click);
             // label82
@@ -2308,40 +1857,7 @@ namespace QuaviTec
             this.CMB_S_NO_VGA2.Name = "CMB_S_NO_VGA2";
             this.CMB_S_NO_VGA2.Size = new System.Drawing.Size(160, 20);
             this.CMB_S_NO_VGA2.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.CMB_S_NO_VGA2.Items.AddRange(new object[] {
-                "[00] 640x480",
-            "[01] 800x600",
-            "[02] 1024x768",
-            "[03] 1280x768",
-            "[04] 1280x800",
-            "[05] 1280x1024",
-            "[06] 1360x768",
-            "[07] 1366x768",
-            "[08] 1400x1050",
-            "[09] 1440x900",
-            "[10] 1600x900",
-            "[11] 1600x1200",
-            "[12] 1680x1050",
-            "[13] 1920x1080",
-            "[14] 1920x1200",
-            "[15] 1280x720",
-            "[16] 720x480",
-            "[17] 720x576",
-            "[18] 480i",
-            "[19] 576i",
-            "[20] 480p",
-            "[21] 576p",
-            "[22] 720p50",
-            "[23] 720p60",
-            "[24] 1080i50",
-            "[25] 1080i60",
-            "[26] 1080p24",
-            "[27] 1080p50",
-            "[28] 1080p60",
-            "[29] 1152x864",
-            "[30] 1280x960",
-            "[31] 2048x1080",
-            "No Data"});
+            this.CMB_S_NO_VGA2.Items.AddRange(sResoItems);
             this.CMB_S_NO_VGA2.SelectionChangeCommitted += new System.EventHandler(this.CMB_EncDecDefault_SelectionChangeCommitted);
             // label83
             this.label83.Location = new System.Drawing.Point(700, 153);
@@ -2352,7 +1868,6 @@ namespace QuaviTec
             this.BTN_HDCP_kind.Location = new System.Drawing.Point(870, 148);
             this.BTN_HDCP_kind.Name = "BTN_HDCP_kind";
             this.BTN_HDCP_kind.Size = new System.Drawing.Size(160, 26);
-            this.BTN_HDCP_kind.UseVisualStyleBackColor = false;
             this.BTN_HDCP_kind.Text = "No Data";
             this.BTN_HDCP_kind.Click += new System.EventHandler(this.BTN_EncDecDefault_Click);
             // label84
@@ -2364,7 +1879,6 @@ namespace QuaviTec
             this.BTN_Over_scan_1.Location = new System.Drawing.Point(870, 179);
             this.BTN_Over_scan_1.Name = "BTN_Over_scan_1";
             this.BTN_Over_scan_1.Size = new System.Drawing.Size(160, 26);
-            this.BTN_Over_scan_1.UseVisualStyleBackColor = false;
             this.BTN_Over_scan_1.Text = "No Data";
             this.BTN_Over_scan_1.Click += new System.EventHandler(this.BTN_EncDecDefault_Click);
             // label85
@@ -2376,7 +1890,6 @@ namespace QuaviTec
             this.BTN_Over_scan_2.Location = new System.Drawing.Point(870, 210);
             this.BTN_Over_scan_2.Name = "BTN_Over_scan_2";
             this.BTN_Over_scan_2.Size = new System.Drawing.Size(160, 26);
-            this.BTN_Over_scan_2.UseVisualStyleBackColor = false;
             this.BTN_Over_scan_2.Text = "No Data";
             this.BTN_Over_scan_2.Click += new System.EventHandler(this.BTN_EncDecDefault_Click);
             // label86
@@ -2389,12 +1902,7 @@ namespace QuaviTec
             this.CMB_HDCP_mask.Name = "CMB_HDCP_mask";
             this.CMB_HDCP_mask.Size = new System.Drawing.Size(160, 20);
             this.CMB_HDCP_mask.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.CMB_HDCP_mask.Items.AddRange(new object[] {
-                "マスクしない",
-            "HDMI-1",
-            "HDMI-2",
-            "HDMI-1,2",
-            "No Data"});
+            this.CMB_HDCP_mask.Items.AddRange(new object[] { "マスクしない", "HDMI-1", "HDMI-2", "HDMI-1,2", "No Data" });
             this.CMB_HDCP_mask.SelectionChangeCommitted += new System.EventHandler(this.CMB_EncDecDefault_SelectionChangeCommitted);
             // label87
             this.label87.Location = new System.Drawing.Point(10, 25);
@@ -2405,7 +1913,6 @@ namespace QuaviTec
             this.BTN_Out_format_adjust.Location = new System.Drawing.Point(180, 20);
             this.BTN_Out_format_adjust.Name = "BTN_Out_format_adjust";
             this.BTN_Out_format_adjust.Size = new System.Drawing.Size(160, 26);
-            this.BTN_Out_format_adjust.UseVisualStyleBackColor = false;
             this.BTN_Out_format_adjust.Text = "No Data";
             this.BTN_Out_format_adjust.Click += new System.EventHandler(this.BTN_EncDecAdjust_Click);
             // label88
@@ -2418,40 +1925,7 @@ namespace QuaviTec
             this.CMB_Out_size_adjust.Name = "CMB_Out_size_adjust";
             this.CMB_Out_size_adjust.Size = new System.Drawing.Size(160, 20);
             this.CMB_Out_size_adjust.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.CMB_Out_size_adjust.Items.AddRange(new object[] {
-                "[00] 640x480",
-            "[01] 800x600",
-            "[02] 1024x768",
-            "[03] 1280x768",
-            "[04] 1280x800",
-            "[05] 1280x1024",
-            "[06] 1360x768",
-            "[07] 1366x768",
-            "[08] 1400x1050",
-            "[09] 1440x900",
-            "[10] 1600x900",
-            "[11] 1600x1200",
-            "[12] 1680x1050",
-            "[13] 1920x1080",
-            "[14] 1920x1200",
-            "[15] 1280x720",
-            "[16] 720x480",
-            "[17] 720x576",
-            "[18] 480i",
-            "[19] 576i",
-            "[20] 480p",
-            "[21] 576p",
-            "[22] 720p50",
-            "[23] 720p60",
-            "[24] 1080i50",
-            "[25] 1080i60",
-            "[26] 1080p24",
-            "[27] 1080p50",
-            "[28] 1080p60",
-            "[29] 1152x864",
-            "[30] 1280x960",
-            "[31] 2048x1080",
-            "No Data"});
+            this.CMB_Out_size_adjust.Items.AddRange(sResoItems);
             this.CMB_Out_size_adjust.SelectionChangeCommitted += new System.EventHandler(this.CMB_EncDecAdjust_SelectionChangeCommitted);
             // label89
             this.label89.Location = new System.Drawing.Point(10, 87);
@@ -2462,7 +1936,6 @@ namespace QuaviTec
             this.BTN_Scling_adjust.Location = new System.Drawing.Point(180, 82);
             this.BTN_Scling_adjust.Name = "BTN_Scling_adjust";
             this.BTN_Scling_adjust.Size = new System.Drawing.Size(160, 26);
-            this.BTN_Scling_adjust.UseVisualStyleBackColor = false;
             this.BTN_Scling_adjust.Text = "No Data";
             this.BTN_Scling_adjust.Click += new System.EventHandler(this.BTN_EncDecAdjust_Click);
             // label90
@@ -2475,24 +1948,7 @@ namespace QuaviTec
             this.CMB_Scl_size_adjust.Name = "CMB_Scl_size_adjust";
             this.CMB_Scl_size_adjust.Size = new System.Drawing.Size(160, 20);
             this.CMB_Scl_size_adjust.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.CMB_Scl_size_adjust.Items.AddRange(new object[] {
-                "[00] 640x480",
-            "[01] 800x600",
-            "[02] 1024x768",
-            "[03] 1280x768",
-            "[04] 1280x800",
-            "[05] 1280x1024",
-            "[06] 1360x768",
-            "[07] 1366x768",
-            "[08] 1400x1050",
-            "[09] 1440x900",
-            "[10] 1600x900",
-            "[11] 1600x1200",
-            "[12] 1680x1050",
-            "[13] 1920x1080",
-            "[14] 1920x1200",
-            "[15] 1280x720",
-            "No Data"});
+            this.CMB_Scl_size_adjust.Items.AddRange(sSclItems);
             this.CMB_Scl_size_adjust.SelectionChangeCommitted += new System.EventHandler(this.CMB_EncDecAdjust_SelectionChangeCommitted);
             // label91
             this.label91.Location = new System.Drawing.Point(10, 149);
@@ -2503,7 +1959,6 @@ namespace QuaviTec
             this.BTN_Scl_aspct_adjust.Location = new System.Drawing.Point(180, 144);
             this.BTN_Scl_aspct_adjust.Name = "BTN_Scl_aspct_adjust";
             this.BTN_Scl_aspct_adjust.Size = new System.Drawing.Size(160, 26);
-            this.BTN_Scl_aspct_adjust.UseVisualStyleBackColor = false;
             this.BTN_Scl_aspct_adjust.Text = "No Data";
             this.BTN_Scl_aspct_adjust.Click += new System.EventHandler(this.BTN_EncDecAdjust_Click);
             // label92
@@ -2515,7 +1970,6 @@ namespace QuaviTec
             this.BTN_Auto_input_size__adjust.Location = new System.Drawing.Point(180, 175);
             this.BTN_Auto_input_size__adjust.Name = "BTN_Auto_input_size__adjust";
             this.BTN_Auto_input_size__adjust.Size = new System.Drawing.Size(160, 26);
-            this.BTN_Auto_input_size__adjust.UseVisualStyleBackColor = false;
             this.BTN_Auto_input_size__adjust.Text = "No Data";
             this.BTN_Auto_input_size__adjust.Click += new System.EventHandler(this.BTN_EncDecAdjust_Click);
             // label93
@@ -2528,40 +1982,7 @@ namespace QuaviTec
             this.CMB_S_NO_adjust.Name = "CMB_S_NO_adjust";
             this.CMB_S_NO_adjust.Size = new System.Drawing.Size(160, 20);
             this.CMB_S_NO_adjust.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.CMB_S_NO_adjust.Items.AddRange(new object[] {
-                "[00] 640x480",
-            "[01] 800x600",
-            "[02] 1024x768",
-            "[03] 1280x768",
-            "[04] 1280x800",
-            "[05] 1280x1024",
-            "[06] 1360x768",
-            "[07] 1366x768",
-            "[08] 1400x1050",
-            "[09] 1440x900",
-            "[10] 1600x900",
-            "[11] 1600x1200",
-            "[12] 1680x1050",
-            "[13] 1920x1080",
-            "[14] 1920x1200",
-            "[15] 1280x720",
-            "[16] 720x480",
-            "[17] 720x576",
-            "[18] 480i",
-            "[19] 576i",
-            "[20] 480p",
-            "[21] 576p",
-            "[22] 720p50",
-            "[23] 720p60",
-            "[24] 1080i50",
-            "[25] 1080i60",
-            "[26] 1080p24",
-            "[27] 1080p50",
-            "[28] 1080p60",
-            "[29] 1152x864",
-            "[30] 1280x960",
-            "[31] 2048x1080",
-            "No Data"});
+            this.CMB_S_NO_adjust.Items.AddRange(sResoItems);
             this.CMB_S_NO_adjust.SelectionChangeCommitted += new System.EventHandler(this.CMB_EncDecAdjust_SelectionChangeCommitted);
             // label94
             this.label94.Location = new System.Drawing.Point(10, 242);
@@ -2573,10 +1994,7 @@ namespace QuaviTec
             this.CMB_Slt_Input_adjust.Name = "CMB_Slt_Input_adjust";
             this.CMB_Slt_Input_adjust.Size = new System.Drawing.Size(160, 20);
             this.CMB_Slt_Input_adjust.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.CMB_Slt_Input_adjust.Items.AddRange(new object[] {
-                "VGA-1",
-            "VGA-2",
-            "No Data"});
+            this.CMB_Slt_Input_adjust.Items.AddRange(new object[] { "VGA-1", "VGA-2", "No Data" });
             this.CMB_Slt_Input_adjust.SelectionChangeCommitted += new System.EventHandler(this.CMB_EncDecAdjust_SelectionChangeCommitted);
             // label95
             this.label95.Location = new System.Drawing.Point(10, 273);
@@ -2587,112 +2005,96 @@ namespace QuaviTec
             this.BTN_Scl_out_adjust.Location = new System.Drawing.Point(180, 268);
             this.BTN_Scl_out_adjust.Name = "BTN_Scl_out_adjust";
             this.BTN_Scl_out_adjust.Size = new System.Drawing.Size(160, 26);
-            this.BTN_Scl_out_adjust.UseVisualStyleBackColor = false;
             this.BTN_Scl_out_adjust.Text = "No Data";
             this.BTN_Scl_out_adjust.Click += new System.EventHandler(this.BTN_EncDecAdjust_Click);
             // BTN_EncDec_OutKindSend
             this.BTN_EncDec_OutKindSend.Location = new System.Drawing.Point(350, 20);
             this.BTN_EncDec_OutKindSend.Name = "BTN_EncDec_OutKindSend";
             this.BTN_EncDec_OutKindSend.Size = new System.Drawing.Size(70, 26);
-            this.BTN_EncDec_OutKindSend.UseVisualStyleBackColor = false;
             this.BTN_EncDec_OutKindSend.Text = "送信";
             this.BTN_EncDec_OutKindSend.Click += new System.EventHandler(this.EncDecAdjust_SettingSendBTN_Click);
             // BTN_EncDec_OutKindRcv
             this.BTN_EncDec_OutKindRcv.Location = new System.Drawing.Point(425, 20);
             this.BTN_EncDec_OutKindRcv.Name = "BTN_EncDec_OutKindRcv";
             this.BTN_EncDec_OutKindRcv.Size = new System.Drawing.Size(70, 26);
-            this.BTN_EncDec_OutKindRcv.UseVisualStyleBackColor = false;
             this.BTN_EncDec_OutKindRcv.Text = "受信";
             this.BTN_EncDec_OutKindRcv.Click += new System.EventHandler(this.EncDecAdjust_SettingSendBTN_Click);
             // BTN_EncDec_OutResoSend
             this.BTN_EncDec_OutResoSend.Location = new System.Drawing.Point(350, 51);
             this.BTN_EncDec_OutResoSend.Name = "BTN_EncDec_OutResoSend";
             this.BTN_EncDec_OutResoSend.Size = new System.Drawing.Size(70, 26);
-            this.BTN_EncDec_OutResoSend.UseVisualStyleBackColor = false;
             this.BTN_EncDec_OutResoSend.Text = "送信";
             this.BTN_EncDec_OutResoSend.Click += new System.EventHandler(this.EncDecAdjust_SettingSendBTN_Click);
             // BTN_EncDec_OutResoRcv
             this.BTN_EncDec_OutResoRcv.Location = new System.Drawing.Point(425, 51);
             this.BTN_EncDec_OutResoRcv.Name = "BTN_EncDec_OutResoRcv";
             this.BTN_EncDec_OutResoRcv.Size = new System.Drawing.Size(70, 26);
-            this.BTN_EncDec_OutResoRcv.UseVisualStyleBackColor = false;
             this.BTN_EncDec_OutResoRcv.Text = "受信";
             this.BTN_EncDec_OutResoRcv.Click += new System.EventHandler(this.EncDecAdjust_SettingSendBTN_Click);
             // BTN_EncDec_SclAdjustSend
             this.BTN_EncDec_SclAdjustSend.Location = new System.Drawing.Point(350, 82);
             this.BTN_EncDec_SclAdjustSend.Name = "BTN_EncDec_SclAdjustSend";
             this.BTN_EncDec_SclAdjustSend.Size = new System.Drawing.Size(70, 26);
-            this.BTN_EncDec_SclAdjustSend.UseVisualStyleBackColor = false;
             this.BTN_EncDec_SclAdjustSend.Text = "送信";
             this.BTN_EncDec_SclAdjustSend.Click += new System.EventHandler(this.EncDecAdjust_SettingSendBTN_Click);
             // BTN_EncDec_SclAdjustRcv
             this.BTN_EncDec_SclAdjustRcv.Location = new System.Drawing.Point(425, 82);
             this.BTN_EncDec_SclAdjustRcv.Name = "BTN_EncDec_SclAdjustRcv";
             this.BTN_EncDec_SclAdjustRcv.Size = new System.Drawing.Size(70, 26);
-            this.BTN_EncDec_SclAdjustRcv.UseVisualStyleBackColor = false;
             this.BTN_EncDec_SclAdjustRcv.Text = "受信";
             this.BTN_EncDec_SclAdjustRcv.Click += new System.EventHandler(this.EncDecAdjust_SettingSendBTN_Click);
             // BTN_EncDec_SclSizeSend
             this.BTN_EncDec_SclSizeSend.Location = new System.Drawing.Point(350, 113);
             this.BTN_EncDec_SclSizeSend.Name = "BTN_EncDec_SclSizeSend";
             this.BTN_EncDec_SclSizeSend.Size = new System.Drawing.Size(70, 26);
-            this.BTN_EncDec_SclSizeSend.UseVisualStyleBackColor = false;
             this.BTN_EncDec_SclSizeSend.Text = "送信";
             this.BTN_EncDec_SclSizeSend.Click += new System.EventHandler(this.EncDecAdjust_SettingSendBTN_Click);
             // BTN_EncDec_SclSizeRcv
             this.BTN_EncDec_SclSizeRcv.Location = new System.Drawing.Point(425, 113);
             this.BTN_EncDec_SclSizeRcv.Name = "BTN_EncDec_SclSizeRcv";
             this.BTN_EncDec_SclSizeRcv.Size = new System.Drawing.Size(70, 26);
-            this.BTN_EncDec_SclSizeRcv.UseVisualStyleBackColor = false;
             this.BTN_EncDec_SclSizeRcv.Text = "受信";
             this.BTN_EncDec_SclSizeRcv.Click += new System.EventHandler(this.EncDecAdjust_SettingSendBTN_Click);
             // BTN_EncDec_SclAspctSend
             this.BTN_EncDec_SclAspctSend.Location = new System.Drawing.Point(350, 144);
             this.BTN_EncDec_SclAspctSend.Name = "BTN_EncDec_SclAspctSend";
             this.BTN_EncDec_SclAspctSend.Size = new System.Drawing.Size(70, 26);
-            this.BTN_EncDec_SclAspctSend.UseVisualStyleBackColor = false;
             this.BTN_EncDec_SclAspctSend.Text = "送信";
             this.BTN_EncDec_SclAspctSend.Click += new System.EventHandler(this.EncDecAdjust_SettingSendBTN_Click);
             // BTN_EncDec_SclAspctRcv
             this.BTN_EncDec_SclAspctRcv.Location = new System.Drawing.Point(425, 144);
             this.BTN_EncDec_SclAspctRcv.Name = "BTN_EncDec_SclAspctRcv";
             this.BTN_EncDec_SclAspctRcv.Size = new System.Drawing.Size(70, 26);
-            this.BTN_EncDec_SclAspctRcv.UseVisualStyleBackColor = false;
             this.BTN_EncDec_SclAspctRcv.Text = "受信";
             this.BTN_EncDec_SclAspctRcv.Click += new System.EventHandler(this.EncDecAdjust_SettingSendBTN_Click);
             // BTN_EncDec_InputAutoSend
             this.BTN_EncDec_InputAutoSend.Location = new System.Drawing.Point(350, 175);
             this.BTN_EncDec_InputAutoSend.Name = "BTN_EncDec_InputAutoSend";
             this.BTN_EncDec_InputAutoSend.Size = new System.Drawing.Size(70, 26);
-            this.BTN_EncDec_InputAutoSend.UseVisualStyleBackColor = false;
             this.BTN_EncDec_InputAutoSend.Text = "送信";
             this.BTN_EncDec_InputAutoSend.Click += new System.EventHandler(this.EncDecAdjust_SettingSendBTN_Click);
             // BTN_EncDec_InputAutoRcv
             this.BTN_EncDec_InputAutoRcv.Location = new System.Drawing.Point(425, 175);
             this.BTN_EncDec_InputAutoRcv.Name = "BTN_EncDec_InputAutoRcv";
             this.BTN_EncDec_InputAutoRcv.Size = new System.Drawing.Size(70, 26);
-            this.BTN_EncDec_InputAutoRcv.UseVisualStyleBackColor = false;
             this.BTN_EncDec_InputAutoRcv.Text = "受信";
             this.BTN_EncDec_InputAutoRcv.Click += new System.EventHandler(this.EncDecAdjust_SettingSendBTN_Click);
             // BTN_EncDec_InputResoSend
             this.BTN_EncDec_InputResoSend.Location = new System.Drawing.Point(350, 206);
             this.BTN_EncDec_InputResoSend.Name = "BTN_EncDec_InputResoSend";
             this.BTN_EncDec_InputResoSend.Size = new System.Drawing.Size(70, 26);
-            this.BTN_EncDec_InputResoSend.UseVisualStyleBackColor = false;
             this.BTN_EncDec_InputResoSend.Text = "送信";
             this.BTN_EncDec_InputResoSend.Click += new System.EventHandler(this.EncDecAdjust_SettingSendBTN_Click);
             // BTN_EncDec_InputResoRcv
             this.BTN_EncDec_InputResoRcv.Location = new System.Drawing.Point(425, 206);
             this.BTN_EncDec_InputResoRcv.Name = "BTN_EncDec_InputResoRcv";
             this.BTN_EncDec_InputResoRcv.Size = new System.Drawing.Size(70, 26);
-            this.BTN_EncDec_InputResoRcv.UseVisualStyleBackColor = false;
             this.BTN_EncDec_InputResoRcv.Text = "受信";
             this.BTN_EncDec_InputResoRcv.Click += new System.EventHandler(this.EncDecAdjust_SettingSendBTN_Click);
             // BTN_GetResolution
             this.BTN_GetResolution.Location = new System.Drawing.Point(10, 320);
             this.BTN_GetResolution.Name = "BTN_GetResolution";
             this.BTN_GetResolution.Size = new System.Drawing.Size(160, 28);
-            this.BTN_GetResolution.UseVisualStyleBackColor = false;
             this.BTN_GetResolution.Text = "入力解像度取得";
             this.BTN_GetResolution.Click += new System.EventHandler(this.EncDecAdjust_SettingSendBTN_Click);
             // LBL_GetResolution
@@ -2704,7 +2106,6 @@ namespace QuaviTec
             this.BTN_EncDec_InputScanRcv.Location = new System.Drawing.Point(10, 355);
             this.BTN_EncDec_InputScanRcv.Name = "BTN_EncDec_InputScanRcv";
             this.BTN_EncDec_InputScanRcv.Size = new System.Drawing.Size(160, 28);
-            this.BTN_EncDec_InputScanRcv.UseVisualStyleBackColor = false;
             this.BTN_EncDec_InputScanRcv.Text = "自動追従解像度取得";
             this.BTN_EncDec_InputScanRcv.Click += new System.EventHandler(this.EncDecAdjust_SettingSendBTN_Click);
             // LBL_Reso
@@ -2726,7 +2127,6 @@ namespace QuaviTec
             this.BTN_HShift_Left.Location = new System.Drawing.Point(180, 395);
             this.BTN_HShift_Left.Name = "BTN_HShift_Left";
             this.BTN_HShift_Left.Size = new System.Drawing.Size(50, 28);
-            this.BTN_HShift_Left.UseVisualStyleBackColor = false;
             this.BTN_HShift_Left.BackColor = System.Drawing.Color.DarkGray;
             this.BTN_HShift_Left.Text = "←";
             this.BTN_HShift_Left.Click += new System.EventHandler(this.EncDecAdjust_SettingSendBTN_Click);
@@ -2734,7 +2134,6 @@ namespace QuaviTec
             this.BTN_HShift_Default.Location = new System.Drawing.Point(235, 395);
             this.BTN_HShift_Default.Name = "BTN_HShift_Default";
             this.BTN_HShift_Default.Size = new System.Drawing.Size(50, 28);
-            this.BTN_HShift_Default.UseVisualStyleBackColor = false;
             this.BTN_HShift_Default.BackColor = System.Drawing.Color.DarkGray;
             this.BTN_HShift_Default.Text = "0";
             this.BTN_HShift_Default.Click += new System.EventHandler(this.EncDecAdjust_SettingSendBTN_Click);
@@ -2742,7 +2141,6 @@ namespace QuaviTec
             this.BTN_HShift_Right.Location = new System.Drawing.Point(290, 395);
             this.BTN_HShift_Right.Name = "BTN_HShift_Right";
             this.BTN_HShift_Right.Size = new System.Drawing.Size(50, 28);
-            this.BTN_HShift_Right.UseVisualStyleBackColor = false;
             this.BTN_HShift_Right.BackColor = System.Drawing.Color.DarkGray;
             this.BTN_HShift_Right.Text = "→";
             this.BTN_HShift_Right.Click += new System.EventHandler(this.EncDecAdjust_SettingSendBTN_Click);
@@ -2755,7 +2153,6 @@ namespace QuaviTec
             this.BTN_Phase_Minus.Location = new System.Drawing.Point(180, 430);
             this.BTN_Phase_Minus.Name = "BTN_Phase_Minus";
             this.BTN_Phase_Minus.Size = new System.Drawing.Size(50, 28);
-            this.BTN_Phase_Minus.UseVisualStyleBackColor = false;
             this.BTN_Phase_Minus.BackColor = System.Drawing.Color.DarkGray;
             this.BTN_Phase_Minus.Text = "－";
             this.BTN_Phase_Minus.Click += new System.EventHandler(this.EncDecAdjust_SettingSendBTN_Click);
@@ -2763,7 +2160,6 @@ namespace QuaviTec
             this.BTN_Phase_Default.Location = new System.Drawing.Point(235, 430);
             this.BTN_Phase_Default.Name = "BTN_Phase_Default";
             this.BTN_Phase_Default.Size = new System.Drawing.Size(50, 28);
-            this.BTN_Phase_Default.UseVisualStyleBackColor = false;
             this.BTN_Phase_Default.BackColor = System.Drawing.Color.DarkGray;
             this.BTN_Phase_Default.Text = "0";
             this.BTN_Phase_Default.Click += new System.EventHandler(this.EncDecAdjust_SettingSendBTN_Click);
@@ -2771,7 +2167,6 @@ namespace QuaviTec
             this.BTN_Phase_Plus.Location = new System.Drawing.Point(290, 430);
             this.BTN_Phase_Plus.Name = "BTN_Phase_Plus";
             this.BTN_Phase_Plus.Size = new System.Drawing.Size(50, 28);
-            this.BTN_Phase_Plus.UseVisualStyleBackColor = false;
             this.BTN_Phase_Plus.BackColor = System.Drawing.Color.DarkGray;
             this.BTN_Phase_Plus.Text = "＋";
             this.BTN_Phase_Plus.Click += new System.EventHandler(this.EncDecAdjust_SettingSendBTN_Click);
@@ -2779,49 +2174,42 @@ namespace QuaviTec
             this.BTN_Ver_Rcv.Location = new System.Drawing.Point(10, 470);
             this.BTN_Ver_Rcv.Name = "BTN_Ver_Rcv";
             this.BTN_Ver_Rcv.Size = new System.Drawing.Size(160, 28);
-            this.BTN_Ver_Rcv.UseVisualStyleBackColor = false;
             this.BTN_Ver_Rcv.Text = "バージョン取得";
             this.BTN_Ver_Rcv.Click += new System.EventHandler(this.EncDecAdjust_SettingSendBTN_Click);
             // BTN_Set_Rcv
             this.BTN_Set_Rcv.Location = new System.Drawing.Point(10, 10);
             this.BTN_Set_Rcv.Name = "BTN_Set_Rcv";
             this.BTN_Set_Rcv.Size = new System.Drawing.Size(105, 28);
-            this.BTN_Set_Rcv.UseVisualStyleBackColor = false;
             this.BTN_Set_Rcv.Text = "受信";
             this.BTN_Set_Rcv.Click += new System.EventHandler(this.SetDefault_StatusBar_BTN_Click);
             // BTN_Set_Send
             this.BTN_Set_Send.Location = new System.Drawing.Point(122, 10);
             this.BTN_Set_Send.Name = "BTN_Set_Send";
             this.BTN_Set_Send.Size = new System.Drawing.Size(105, 28);
-            this.BTN_Set_Send.UseVisualStyleBackColor = false;
             this.BTN_Set_Send.Text = "送信";
             this.BTN_Set_Send.Click += new System.EventHandler(this.SetDefault_StatusBar_BTN_Click);
             // BTN_All_Send
             this.BTN_All_Send.Location = new System.Drawing.Point(234, 10);
             this.BTN_All_Send.Name = "BTN_All_Send";
             this.BTN_All_Send.Size = new System.Drawing.Size(105, 28);
-            this.BTN_All_Send.UseVisualStyleBackColor = false;
             this.BTN_All_Send.Text = "調整値全送信";
             this.BTN_All_Send.Click += new System.EventHandler(this.SetDefault_StatusBar_BTN_Click);
             // BTN_Set_File_Slt
             this.BTN_Set_File_Slt.Location = new System.Drawing.Point(346, 10);
             this.BTN_Set_File_Slt.Name = "BTN_Set_File_Slt";
             this.BTN_Set_File_Slt.Size = new System.Drawing.Size(105, 28);
-            this.BTN_Set_File_Slt.UseVisualStyleBackColor = false;
             this.BTN_Set_File_Slt.Text = "ファイル選択";
             this.BTN_Set_File_Slt.Click += new System.EventHandler(this.SetDefault_StatusBar_BTN_Click);
             // BTN_Set_File_Save
             this.BTN_Set_File_Save.Location = new System.Drawing.Point(458, 10);
             this.BTN_Set_File_Save.Name = "BTN_Set_File_Save";
             this.BTN_Set_File_Save.Size = new System.Drawing.Size(105, 28);
-            this.BTN_Set_File_Save.UseVisualStyleBackColor = false;
             this.BTN_Set_File_Save.Text = "ファイル保存";
             this.BTN_Set_File_Save.Click += new System.EventHandler(this.SetDefault_StatusBar_BTN_Click);
             // BTN_Set_Default
             this.BTN_Set_Default.Location = new System.Drawing.Point(570, 10);
             this.BTN_Set_Default.Name = "BTN_Set_Default";
             this.BTN_Set_Default.Size = new System.Drawing.Size(105, 28);
-            this.BTN_Set_Default.UseVisualStyleBackColor = false;
             this.BTN_Set_Default.Text = "デフォルト";
             this.BTN_Set_Default.Click += new System.EventHandler(this.SetDefault_StatusBar_BTN_Click);
             // LBL_Set_File_Name
@@ -2838,7 +2226,6 @@ namespace QuaviTec
             this.BTN_video_select.Location = new System.Drawing.Point(180, 55);
             this.BTN_video_select.Name = "BTN_video_select";
             this.BTN_video_select.Size = new System.Drawing.Size(160, 26);
-            this.BTN_video_select.UseVisualStyleBackColor = false;
             this.BTN_video_select.Text = "No Data";
             this.BTN_video_select.Click += new System.EventHandler(this.BTN_SetDefault_Click);
             // label99
@@ -2850,7 +2237,6 @@ namespace QuaviTec
             this.BTN_auto_scan.Location = new System.Drawing.Point(180, 86);
             this.BTN_auto_scan.Name = "BTN_auto_scan";
             this.BTN_auto_scan.Size = new System.Drawing.Size(160, 26);
-            this.BTN_auto_scan.UseVisualStyleBackColor = false;
             this.BTN_auto_scan.Text = "No Data";
             this.BTN_auto_scan.Click += new System.EventHandler(this.BTN_SetDefault_Click);
             // label100
@@ -2863,40 +2249,7 @@ namespace QuaviTec
             this.CMB_resolution.Name = "CMB_resolution";
             this.CMB_resolution.Size = new System.Drawing.Size(160, 20);
             this.CMB_resolution.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.CMB_resolution.Items.AddRange(new object[] {
-                "[00] 640x480",
-            "[01] 800x600",
-            "[02] 1024x768",
-            "[03] 1280x768",
-            "[04] 1280x800",
-            "[05] 1280x1024",
-            "[06] 1360x768",
-            "[07] 1366x768",
-            "[08] 1400x1050",
-            "[09] 1440x900",
-            "[10] 1600x900",
-            "[11] 1600x1200",
-            "[12] 1680x1050",
-            "[13] 1920x1080",
-            "[14] 1920x1200",
-            "[15] 1280x720",
-            "[16] 720x480",
-            "[17] 720x576",
-            "[18] 480i",
-            "[19] 576i",
-            "[20] 480p",
-            "[21] 576p",
-            "[22] 720p50",
-            "[23] 720p60",
-            "[24] 1080i50",
-            "[25] 1080i60",
-            "[26] 1080p24",
-            "[27] 1080p50",
-            "[28] 1080p60",
-            "[29] 1152x864",
-            "[30] 1280x960",
-            "[31] 2048x1080",
-            "No Data"});
+            this.CMB_resolution.Items.AddRange(sResoItems);
             this.CMB_resolution.SelectionChangeCommitted += new System.EventHandler(this.CMB_SetDefault_SelectionChangeCommitted);
             // label101
             this.label101.Location = new System.Drawing.Point(10, 153);
@@ -2908,71 +2261,7 @@ namespace QuaviTec
             this.CMB_tracking.Name = "CMB_tracking";
             this.CMB_tracking.Size = new System.Drawing.Size(160, 20);
             this.CMB_tracking.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.CMB_tracking.Items.AddRange(new object[] {
-                "0",
-            "1",
-            "2",
-            "3",
-            "4",
-            "5",
-            "6",
-            "7",
-            "8",
-            "9",
-            "10",
-            "11",
-            "12",
-            "13",
-            "14",
-            "15",
-            "16",
-            "17",
-            "18",
-            "19",
-            "20",
-            "21",
-            "22",
-            "23",
-            "24",
-            "25",
-            "26",
-            "27",
-            "28",
-            "29",
-            "30",
-            "31",
-            "32",
-            "33",
-            "34",
-            "35",
-            "36",
-            "37",
-            "38",
-            "39",
-            "40",
-            "41",
-            "42",
-            "43",
-            "44",
-            "45",
-            "46",
-            "47",
-            "48",
-            "49",
-            "50",
-            "51",
-            "52",
-            "53",
-            "54",
-            "55",
-            "56",
-            "57",
-            "58",
-            "59",
-            "60",
-            "61",
-            "62",
-            "63"});
+            this.CMB_tracking.Items.AddRange(sAdjustItems);
             this.CMB_tracking.SelectionChangeCommitted += new System.EventHandler(this.CMB_SetDefault_SelectionChangeCommitted);
             // label102
             this.label102.Location = new System.Drawing.Point(10, 184);
@@ -2984,71 +2273,7 @@ namespace QuaviTec
             this.CMB_screen_position.Name = "CMB_screen_position";
             this.CMB_screen_position.Size = new System.Drawing.Size(160, 20);
             this.CMB_screen_position.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.CMB_screen_position.Items.AddRange(new object[] {
-                "0",
-            "1",
-            "2",
-            "3",
-            "4",
-            "5",
-            "6",
-            "7",
-            "8",
-            "9",
-            "10",
-            "11",
-            "12",
-            "13",
-            "14",
-            "15",
-            "16",
-            "17",
-            "18",
-            "19",
-            "20",
-            "21",
-            "22",
-            "23",
-            "24",
-            "25",
-            "26",
-            "27",
-            "28",
-            "29",
-            "30",
-            "31",
-            "32",
-            "33",
-            "34",
-            "35",
-            "36",
-            "37",
-            "38",
-            "39",
-            "40",
-            "41",
-            "42",
-            "43",
-            "44",
-            "45",
-            "46",
-            "47",
-            "48",
-            "49",
-            "50",
-            "51",
-            "52",
-            "53",
-            "54",
-            "55",
-            "56",
-            "57",
-            "58",
-            "59",
-            "60",
-            "61",
-            "62",
-            "63"});
+            this.CMB_screen_position.Items.AddRange(sAdjustItems);
             this.CMB_screen_position.SelectionChangeCommitted += new System.EventHandler(this.CMB_SetDefault_SelectionChangeCommitted);
             // label103
             this.label103.Location = new System.Drawing.Point(10, 215);
@@ -3059,7 +2284,6 @@ namespace QuaviTec
             this.BTN_scaler_on.Location = new System.Drawing.Point(180, 210);
             this.BTN_scaler_on.Name = "BTN_scaler_on";
             this.BTN_scaler_on.Size = new System.Drawing.Size(160, 26);
-            this.BTN_scaler_on.UseVisualStyleBackColor = false;
             this.BTN_scaler_on.Text = "No Data";
             this.BTN_scaler_on.Click += new System.EventHandler(this.BTN_SetDefault_Click);
             // label104
@@ -3071,7 +2295,6 @@ namespace QuaviTec
             this.BTN_scaler_asp.Location = new System.Drawing.Point(180, 241);
             this.BTN_scaler_asp.Name = "BTN_scaler_asp";
             this.BTN_scaler_asp.Size = new System.Drawing.Size(160, 26);
-            this.BTN_scaler_asp.UseVisualStyleBackColor = false;
             this.BTN_scaler_asp.Text = "No Data";
             this.BTN_scaler_asp.Click += new System.EventHandler(this.BTN_SetDefault_Click);
             // label105
@@ -3084,24 +2307,7 @@ namespace QuaviTec
             this.CMB_scaler.Name = "CMB_scaler";
             this.CMB_scaler.Size = new System.Drawing.Size(160, 20);
             this.CMB_scaler.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.CMB_scaler.Items.AddRange(new object[] {
-                "[00] 640x480",
-            "[01] 800x600",
-            "[02] 1024x768",
-            "[03] 1280x768",
-            "[04] 1280x800",
-            "[05] 1280x1024",
-            "[06] 1360x768",
-            "[07] 1366x768",
-            "[08] 1400x1050",
-            "[09] 1440x900",
-            "[10] 1600x900",
-            "[11] 1600x1200",
-            "[12] 1680x1050",
-            "[13] 1920x1080",
-            "[14] 1920x1200",
-            "[15] 1280x720",
-            "No Data"});
+            this.CMB_scaler.Items.AddRange(sSclItems);
             this.CMB_scaler.SelectionChangeCommitted += new System.EventHandler(this.CMB_SetDefault_SelectionChangeCommitted);
             // label106
             this.label106.Location = new System.Drawing.Point(10, 308);
@@ -3112,7 +2318,6 @@ namespace QuaviTec
             this.BTN_vol_input.Location = new System.Drawing.Point(180, 303);
             this.BTN_vol_input.Name = "BTN_vol_input";
             this.BTN_vol_input.Size = new System.Drawing.Size(160, 26);
-            this.BTN_vol_input.UseVisualStyleBackColor = false;
             this.BTN_vol_input.Text = "No Data";
             this.BTN_vol_input.Click += new System.EventHandler(this.BTN_SetDefault_Click);
             // label107
@@ -3124,7 +2329,6 @@ namespace QuaviTec
             this.BTN_eco_mode.Location = new System.Drawing.Point(180, 334);
             this.BTN_eco_mode.Name = "BTN_eco_mode";
             this.BTN_eco_mode.Size = new System.Drawing.Size(160, 26);
-            this.BTN_eco_mode.UseVisualStyleBackColor = false;
             this.BTN_eco_mode.Text = "No Data";
             this.BTN_eco_mode.Click += new System.EventHandler(this.BTN_SetDefault_Click);
             // label108
@@ -3136,7 +2340,6 @@ namespace QuaviTec
             this.BTN_send_232c.Location = new System.Drawing.Point(180, 365);
             this.BTN_send_232c.Name = "BTN_send_232c";
             this.BTN_send_232c.Size = new System.Drawing.Size(160, 26);
-            this.BTN_send_232c.UseVisualStyleBackColor = false;
             this.BTN_send_232c.Text = "No Data";
             this.BTN_send_232c.Click += new System.EventHandler(this.BTN_SetDefault_Click);
             // label109
@@ -3149,16 +2352,7 @@ namespace QuaviTec
             this.CMB_HDMI_edid_write.Name = "CMB_HDMI_edid_write";
             this.CMB_HDMI_edid_write.Size = new System.Drawing.Size(160, 20);
             this.CMB_HDMI_edid_write.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.CMB_HDMI_edid_write.Items.AddRange(new object[] {
-                "出力1",
-            "出力2",
-            "出力3",
-            "出力4",
-            "出力5",
-            "出力6",
-            "出力7",
-            "出力8",
-            "No Data"});
+            this.CMB_HDMI_edid_write.Items.AddRange(new object[] { "出力1", "出力2", "出力3", "出力4", "出力5", "出力6", "出力7", "出力8", "No Data" });
             this.CMB_HDMI_edid_write.SelectionChangeCommitted += new System.EventHandler(this.CMB_SetDefault_SelectionChangeCommitted);
             // label110
             this.label110.Location = new System.Drawing.Point(10, 432);
@@ -3170,16 +2364,7 @@ namespace QuaviTec
             this.CMB_VGA_edid_write.Name = "CMB_VGA_edid_write";
             this.CMB_VGA_edid_write.Size = new System.Drawing.Size(160, 20);
             this.CMB_VGA_edid_write.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.CMB_VGA_edid_write.Items.AddRange(new object[] {
-                "出力1",
-            "出力2",
-            "出力3",
-            "出力4",
-            "出力5",
-            "出力6",
-            "出力7",
-            "出力8",
-            "No Data"});
+            this.CMB_VGA_edid_write.Items.AddRange(new object[] { "出力1", "出力2", "出力3", "出力4", "出力5", "出力6", "出力7", "出力8", "No Data" });
             this.CMB_VGA_edid_write.SelectionChangeCommitted += new System.EventHandler(this.CMB_SetDefault_SelectionChangeCommitted);
             // label111
             this.label111.Location = new System.Drawing.Point(360, 60);
@@ -3190,21 +2375,18 @@ namespace QuaviTec
             this.BTN_tracking_Up.Location = new System.Drawing.Point(530, 55);
             this.BTN_tracking_Up.Name = "BTN_tracking_Up";
             this.BTN_tracking_Up.Size = new System.Drawing.Size(50, 28);
-            this.BTN_tracking_Up.UseVisualStyleBackColor = false;
             this.BTN_tracking_Up.Text = "↑";
             this.BTN_tracking_Up.Click += new System.EventHandler(this.US_StatusBar_BTN_Click);
             // BTN_tracking_Down
             this.BTN_tracking_Down.Location = new System.Drawing.Point(585, 55);
             this.BTN_tracking_Down.Name = "BTN_tracking_Down";
             this.BTN_tracking_Down.Size = new System.Drawing.Size(50, 28);
-            this.BTN_tracking_Down.UseVisualStyleBackColor = false;
             this.BTN_tracking_Down.Text = "↓";
             this.BTN_tracking_Down.Click += new System.EventHandler(this.US_StatusBar_BTN_Click);
             // button1
             this.button1.Location = new System.Drawing.Point(640, 55);
             this.button1.Name = "button1";
             this.button1.Size = new System.Drawing.Size(50, 28);
-            this.button1.UseVisualStyleBackColor = false;
             this.button1.Text = "自動";
             this.button1.Click += new System.EventHandler(this.US_StatusBar_BTN_Click);
             // LBL_Tra
@@ -3221,21 +2403,18 @@ namespace QuaviTec
             this.BTN_screen_position_L.Location = new System.Drawing.Point(530, 90);
             this.BTN_screen_position_L.Name = "BTN_screen_position_L";
             this.BTN_screen_position_L.Size = new System.Drawing.Size(50, 28);
-            this.BTN_screen_position_L.UseVisualStyleBackColor = false;
             this.BTN_screen_position_L.Text = "←";
             this.BTN_screen_position_L.Click += new System.EventHandler(this.US_StatusBar_BTN_Click);
             // BTN_screen_position_R
             this.BTN_screen_position_R.Location = new System.Drawing.Point(585, 90);
             this.BTN_screen_position_R.Name = "BTN_screen_position_R";
             this.BTN_screen_position_R.Size = new System.Drawing.Size(50, 28);
-            this.BTN_screen_position_R.UseVisualStyleBackColor = false;
             this.BTN_screen_position_R.Text = "→";
             this.BTN_screen_position_R.Click += new System.EventHandler(this.US_StatusBar_BTN_Click);
             // button2
             this.button2.Location = new System.Drawing.Point(640, 90);
             this.button2.Name = "button2";
             this.button2.Size = new System.Drawing.Size(50, 28);
-            this.button2.UseVisualStyleBackColor = false;
             this.button2.Text = "自動";
             this.button2.Click += new System.EventHandler(this.US_StatusBar_BTN_Click);
             // LBL_Scr
@@ -3267,35 +2446,30 @@ namespace QuaviTec
             this.BTN_EDID_Rcv.Location = new System.Drawing.Point(10, 10);
             this.BTN_EDID_Rcv.Name = "BTN_EDID_Rcv";
             this.BTN_EDID_Rcv.Size = new System.Drawing.Size(105, 28);
-            this.BTN_EDID_Rcv.UseVisualStyleBackColor = false;
             this.BTN_EDID_Rcv.Text = "受信";
             this.BTN_EDID_Rcv.Click += new System.EventHandler(this.EDID_StatusBar_Click);
             // BTN_EDID_Send
             this.BTN_EDID_Send.Location = new System.Drawing.Point(122, 10);
             this.BTN_EDID_Send.Name = "BTN_EDID_Send";
             this.BTN_EDID_Send.Size = new System.Drawing.Size(105, 28);
-            this.BTN_EDID_Send.UseVisualStyleBackColor = false;
             this.BTN_EDID_Send.Text = "送信";
             this.BTN_EDID_Send.Click += new System.EventHandler(this.EDID_StatusBar_Click);
             // BTN_EDID_File_Slt
             this.BTN_EDID_File_Slt.Location = new System.Drawing.Point(234, 10);
             this.BTN_EDID_File_Slt.Name = "BTN_EDID_File_Slt";
             this.BTN_EDID_File_Slt.Size = new System.Drawing.Size(105, 28);
-            this.BTN_EDID_File_Slt.UseVisualStyleBackColor = false;
             this.BTN_EDID_File_Slt.Text = "ファイル選択";
             this.BTN_EDID_File_Slt.Click += new System.EventHandler(this.EDID_StatusBar_Click);
             // BTN_EDID_File_Save
             this.BTN_EDID_File_Save.Location = new System.Drawing.Point(346, 10);
             this.BTN_EDID_File_Save.Name = "BTN_EDID_File_Save";
             this.BTN_EDID_File_Save.Size = new System.Drawing.Size(105, 28);
-            this.BTN_EDID_File_Save.UseVisualStyleBackColor = false;
             this.BTN_EDID_File_Save.Text = "ファイル保存";
             this.BTN_EDID_File_Save.Click += new System.EventHandler(this.EDID_StatusBar_Click);
             // BTN_EDID_Default
             this.BTN_EDID_Default.Location = new System.Drawing.Point(458, 10);
             this.BTN_EDID_Default.Name = "BTN_EDID_Default";
             this.BTN_EDID_Default.Size = new System.Drawing.Size(105, 28);
-            this.BTN_EDID_Default.UseVisualStyleBackColor = false;
             this.BTN_EDID_Default.Text = "デフォルト";
             this.BTN_EDID_Default.Click += new System.EventHandler(this.EDID_StatusBar_Click);
             // LBL_EDID_File_Name
@@ -3313,25 +2487,7 @@ namespace QuaviTec
             this.CMB_HDMI1_EDID.Name = "CMB_HDMI1_EDID";
             this.CMB_HDMI1_EDID.Size = new System.Drawing.Size(230, 20);
             this.CMB_HDMI1_EDID.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.CMB_HDMI1_EDID.Items.AddRange(new object[] {
-                "00: 1024x768",
-            "01: 1920x1080",
-            "02: 1280x720 (HDMIのみ)",
-            "03: 720x480 (HDMIのみ)",
-            "04: 1280x1024",
-            "05: 720x576 (HDMIのみ)",
-            "06: 1280x800",
-            "07: 1360x768",
-            "08: 1366x768",
-            "09: 1400x1050",
-            "10: 1440x900",
-            "11: 1600x1200",
-            "12: 1680x1050",
-            "13: 1920x1200",
-            "14: 1920x1080 50Hz (HDMIのみ)",
-            "15: 800x600",
-            "16: 640x480",
-            "No Data"});
+            this.CMB_HDMI1_EDID.Items.AddRange(sEdidItems);
             this.CMB_HDMI1_EDID.SelectionChangeCommitted += new System.EventHandler(this.CMB_EDID_SelectionChangeCommitted);
             // label116
             this.label116.Location = new System.Drawing.Point(10, 91);
@@ -3343,25 +2499,7 @@ namespace QuaviTec
             this.CMB_HDMI2_EDID.Name = "CMB_HDMI2_EDID";
             this.CMB_HDMI2_EDID.Size = new System.Drawing.Size(230, 20);
             this.CMB_HDMI2_EDID.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.CMB_HDMI2_EDID.Items.AddRange(new object[] {
-                "00: 1024x768",
-            "01: 1920x1080",
-            "02: 1280x720 (HDMIのみ)",
-            "03: 720x480 (HDMIのみ)",
-            "04: 1280x1024",
-            "05: 720x576 (HDMIのみ)",
-            "06: 1280x800",
-            "07: 1360x768",
-            "08: 1366x768",
-            "09: 1400x1050",
-            "10: 1440x900",
-            "11: 1600x1200",
-            "12: 1680x1050",
-            "13: 1920x1200",
-            "14: 1920x1080 50Hz (HDMIのみ)",
-            "15: 800x600",
-            "16: 640x480",
-            "No Data"});
+            this.CMB_HDMI2_EDID.Items.AddRange(sEdidItems);
             this.CMB_HDMI2_EDID.SelectionChangeCommitted += new System.EventHandler(this.CMB_EDID_SelectionChangeCommitted);
             // label117
             this.label117.Location = new System.Drawing.Point(10, 122);
@@ -3373,25 +2511,7 @@ namespace QuaviTec
             this.CMB_HDMI3_EDID.Name = "CMB_HDMI3_EDID";
             this.CMB_HDMI3_EDID.Size = new System.Drawing.Size(230, 20);
             this.CMB_HDMI3_EDID.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.CMB_HDMI3_EDID.Items.AddRange(new object[] {
-                "00: 1024x768",
-            "01: 1920x1080",
-            "02: 1280x720 (HDMIのみ)",
-            "03: 720x480 (HDMIのみ)",
-            "04: 1280x1024",
-            "05: 720x576 (HDMIのみ)",
-            "06: 1280x800",
-            "07: 1360x768",
-            "08: 1366x768",
-            "09: 1400x1050",
-            "10: 1440x900",
-            "11: 1600x1200",
-            "12: 1680x1050",
-            "13: 1920x1200",
-            "14: 1920x1080 50Hz (HDMIのみ)",
-            "15: 800x600",
-            "16: 640x480",
-            "No Data"});
+            this.CMB_HDMI3_EDID.Items.AddRange(sEdidItems);
             this.CMB_HDMI3_EDID.SelectionChangeCommitted += new System.EventHandler(this.CMB_EDID_SelectionChangeCommitted);
             // label118
             this.label118.Location = new System.Drawing.Point(10, 153);
@@ -3403,25 +2523,7 @@ namespace QuaviTec
             this.CMB_HDMI4_EDID.Name = "CMB_HDMI4_EDID";
             this.CMB_HDMI4_EDID.Size = new System.Drawing.Size(230, 20);
             this.CMB_HDMI4_EDID.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.CMB_HDMI4_EDID.Items.AddRange(new object[] {
-                "00: 1024x768",
-            "01: 1920x1080",
-            "02: 1280x720 (HDMIのみ)",
-            "03: 720x480 (HDMIのみ)",
-            "04: 1280x1024",
-            "05: 720x576 (HDMIのみ)",
-            "06: 1280x800",
-            "07: 1360x768",
-            "08: 1366x768",
-            "09: 1400x1050",
-            "10: 1440x900",
-            "11: 1600x1200",
-            "12: 1680x1050",
-            "13: 1920x1200",
-            "14: 1920x1080 50Hz (HDMIのみ)",
-            "15: 800x600",
-            "16: 640x480",
-            "No Data"});
+            this.CMB_HDMI4_EDID.Items.AddRange(sEdidItems);
             this.CMB_HDMI4_EDID.SelectionChangeCommitted += new System.EventHandler(this.CMB_EDID_SelectionChangeCommitted);
             // label119
             this.label119.Location = new System.Drawing.Point(10, 184);
@@ -3433,25 +2535,7 @@ namespace QuaviTec
             this.CMB_VGA1_EDID.Name = "CMB_VGA1_EDID";
             this.CMB_VGA1_EDID.Size = new System.Drawing.Size(230, 20);
             this.CMB_VGA1_EDID.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.CMB_VGA1_EDID.Items.AddRange(new object[] {
-                "00: 1024x768",
-            "01: 1920x1080",
-            "02: 1280x720 (HDMIのみ)",
-            "03: 720x480 (HDMIのみ)",
-            "04: 1280x1024",
-            "05: 720x576 (HDMIのみ)",
-            "06: 1280x800",
-            "07: 1360x768",
-            "08: 1366x768",
-            "09: 1400x1050",
-            "10: 1440x900",
-            "11: 1600x1200",
-            "12: 1680x1050",
-            "13: 1920x1200",
-            "14: 1920x1080 50Hz (HDMIのみ)",
-            "15: 800x600",
-            "16: 640x480",
-            "No Data"});
+            this.CMB_VGA1_EDID.Items.AddRange(sEdidItems);
             this.CMB_VGA1_EDID.SelectionChangeCommitted += new System.EventHandler(this.CMB_EDID_SelectionChangeCommitted);
             // label120
             this.label120.Location = new System.Drawing.Point(10, 215);
@@ -3463,83 +2547,55 @@ namespace QuaviTec
             this.CMB_VGA2_EDID.Name = "CMB_VGA2_EDID";
             this.CMB_VGA2_EDID.Size = new System.Drawing.Size(230, 20);
             this.CMB_VGA2_EDID.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.CMB_VGA2_EDID.Items.AddRange(new object[] {
-                "00: 1024x768",
-            "01: 1920x1080",
-            "02: 1280x720 (HDMIのみ)",
-            "03: 720x480 (HDMIのみ)",
-            "04: 1280x1024",
-            "05: 720x576 (HDMIのみ)",
-            "06: 1280x800",
-            "07: 1360x768",
-            "08: 1366x768",
-            "09: 1400x1050",
-            "10: 1440x900",
-            "11: 1600x1200",
-            "12: 1680x1050",
-            "13: 1920x1200",
-            "14: 1920x1080 50Hz (HDMIのみ)",
-            "15: 800x600",
-            "16: 640x480",
-            "No Data"});
+            this.CMB_VGA2_EDID.Items.AddRange(sEdidItems);
             this.CMB_VGA2_EDID.SelectionChangeCommitted += new System.EventHandler(this.CMB_EDID_SelectionChangeCommitted);
             // CMB_PjNum
             this.CMB_PjNum.Location = new System.Drawing.Point(10, 14);
             this.CMB_PjNum.Name = "CMB_PjNum";
             this.CMB_PjNum.Size = new System.Drawing.Size(80, 20);
             this.CMB_PjNum.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.CMB_PjNum.Items.AddRange(new object[] {
-                "OUT1",
-            "OUT2",
-            "OUT3"});
+            this.CMB_PjNum.Items.AddRange(new object[] { "OUT1", "OUT2", "OUT3" });
             this.CMB_PjNum.SelectionChangeCommitted += new System.EventHandler(this.CMB_PjNum_SelectionChangeCommitted);
             // BTN_PJ_Rcv
             this.BTN_PJ_Rcv.Location = new System.Drawing.Point(100, 10);
             this.BTN_PJ_Rcv.Name = "BTN_PJ_Rcv";
             this.BTN_PJ_Rcv.Size = new System.Drawing.Size(105, 28);
-            this.BTN_PJ_Rcv.UseVisualStyleBackColor = false;
             this.BTN_PJ_Rcv.Text = "受信";
             this.BTN_PJ_Rcv.Click += new System.EventHandler(this.PJ_StatusBar_BTN_Click);
             // BTN_PJ_Send
             this.BTN_PJ_Send.Location = new System.Drawing.Point(212, 10);
             this.BTN_PJ_Send.Name = "BTN_PJ_Send";
             this.BTN_PJ_Send.Size = new System.Drawing.Size(105, 28);
-            this.BTN_PJ_Send.UseVisualStyleBackColor = false;
             this.BTN_PJ_Send.Text = "送信";
             this.BTN_PJ_Send.Click += new System.EventHandler(this.PJ_StatusBar_BTN_Click);
             // BTN_PJ_File_Slt
             this.BTN_PJ_File_Slt.Location = new System.Drawing.Point(324, 10);
             this.BTN_PJ_File_Slt.Name = "BTN_PJ_File_Slt";
             this.BTN_PJ_File_Slt.Size = new System.Drawing.Size(105, 28);
-            this.BTN_PJ_File_Slt.UseVisualStyleBackColor = false;
             this.BTN_PJ_File_Slt.Text = "ファイル選択";
             this.BTN_PJ_File_Slt.Click += new System.EventHandler(this.PJ_StatusBar_BTN_Click);
             // BTN_PJ_File_Save
             this.BTN_PJ_File_Save.Location = new System.Drawing.Point(436, 10);
             this.BTN_PJ_File_Save.Name = "BTN_PJ_File_Save";
             this.BTN_PJ_File_Save.Size = new System.Drawing.Size(105, 28);
-            this.BTN_PJ_File_Save.UseVisualStyleBackColor = false;
             this.BTN_PJ_File_Save.Text = "ファイル保存";
             this.BTN_PJ_File_Save.Click += new System.EventHandler(this.PJ_StatusBar_BTN_Click);
             // BTN_CommandData
             this.BTN_CommandData.Location = new System.Drawing.Point(548, 10);
             this.BTN_CommandData.Name = "BTN_CommandData";
             this.BTN_CommandData.Size = new System.Drawing.Size(115, 28);
-            this.BTN_CommandData.UseVisualStyleBackColor = false;
             this.BTN_CommandData.Text = "コマンド編集";
             this.BTN_CommandData.Click += new System.EventHandler(this.BTN_PJ_Click);
             // BTN_PJ_Oncheck
             this.BTN_PJ_Oncheck.Location = new System.Drawing.Point(670, 10);
             this.BTN_PJ_Oncheck.Name = "BTN_PJ_Oncheck";
             this.BTN_PJ_Oncheck.Size = new System.Drawing.Size(115, 28);
-            this.BTN_PJ_Oncheck.UseVisualStyleBackColor = false;
             this.BTN_PJ_Oncheck.Text = "電源チェック編集";
             this.BTN_PJ_Oncheck.Click += new System.EventHandler(this.BTN_PJ_Click);
             // BTN_PJ_Default
             this.BTN_PJ_Default.Location = new System.Drawing.Point(792, 10);
             this.BTN_PJ_Default.Name = "BTN_PJ_Default";
             this.BTN_PJ_Default.Size = new System.Drawing.Size(115, 28);
-            this.BTN_PJ_Default.UseVisualStyleBackColor = false;
             this.BTN_PJ_Default.Text = "デフォルト";
             this.BTN_PJ_Default.Click += new System.EventHandler(this.BTN_PJ_Click);
             // LBL_PJ_FileName
@@ -3575,11 +2631,7 @@ namespace QuaviTec
             this.CMB_Baudrate.Name = "CMB_Baudrate";
             this.CMB_Baudrate.Size = new System.Drawing.Size(160, 20);
             this.CMB_Baudrate.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.CMB_Baudrate.Items.AddRange(new object[] {
-                "4800",
-            "9600",
-            "19200",
-            "38400"});
+            this.CMB_Baudrate.Items.AddRange(new object[] { "4800", "9600", "19200", "38400" });
             // label124
             this.label124.Location = new System.Drawing.Point(10, 153);
             this.label124.Name = "label124";
@@ -3590,9 +2642,7 @@ namespace QuaviTec
             this.CMB_Data_bit.Name = "CMB_Data_bit";
             this.CMB_Data_bit.Size = new System.Drawing.Size(160, 20);
             this.CMB_Data_bit.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.CMB_Data_bit.Items.AddRange(new object[] {
-                "8",
-            "7"});
+            this.CMB_Data_bit.Items.AddRange(new object[] { "8", "7" });
             // label125
             this.label125.Location = new System.Drawing.Point(10, 184);
             this.label125.Name = "label125";
@@ -3603,9 +2653,7 @@ namespace QuaviTec
             this.CMB_Stopbit.Name = "CMB_Stopbit";
             this.CMB_Stopbit.Size = new System.Drawing.Size(160, 20);
             this.CMB_Stopbit.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.CMB_Stopbit.Items.AddRange(new object[] {
-                "1",
-            "2"});
+            this.CMB_Stopbit.Items.AddRange(new object[] { "1", "2" });
             // label126
             this.label126.Location = new System.Drawing.Point(10, 215);
             this.label126.Name = "label126";
@@ -3616,10 +2664,7 @@ namespace QuaviTec
             this.CMB_Parity.Name = "CMB_Parity";
             this.CMB_Parity.Size = new System.Drawing.Size(160, 20);
             this.CMB_Parity.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.CMB_Parity.Items.AddRange(new object[] {
-                "なし",
-            "奇数",
-            "偶数"});
+            this.CMB_Parity.Items.AddRange(new object[] { "なし", "奇数", "偶数" });
             // label127
             this.label127.Location = new System.Drawing.Point(10, 246);
             this.label127.Name = "label127";
@@ -3788,174 +2833,65 @@ namespace QuaviTec
             this.LBX_CkCode.Location = new System.Drawing.Point(180, 262);
             this.LBX_CkCode.Name = "LBX_CkCode";
             this.LBX_CkCode.Size = new System.Drawing.Size(160, 64);
-            this.LBX_CkCode.Items.AddRange(new object[] {
-                "00 チェックなし",
-            "01 SUM",
-            "02 XOR"});
+            this.LBX_CkCode.Items.AddRange(new object[] { "00 チェックなし", "01 SUM", "02 XOR" });
             this.LBX_CkCode.Visible = false;
             this.LBX_CkCode.SelectedIndexChanged += new System.EventHandler(this.LBX_CkCode_SelectedIndexChanged);
             // BTN_EncDec_GetStats
             this.BTN_EncDec_GetStats.Location = new System.Drawing.Point(0, 0);
             this.BTN_EncDec_GetStats.Name = "BTN_EncDec_GetStats";
             this.BTN_EncDec_GetStats.Size = new System.Drawing.Size(75, 23);
-            this.BTN_EncDec_GetStats.UseVisualStyleBackColor = false;
             this.BTN_EncDec_GetStats.Text = "BTN_EncDec_GetStats";
             // BTN_EncDec_OutSend
             this.BTN_EncDec_OutSend.Location = new System.Drawing.Point(0, 0);
             this.BTN_EncDec_OutSend.Name = "BTN_EncDec_OutSend";
             this.BTN_EncDec_OutSend.Size = new System.Drawing.Size(75, 23);
-            this.BTN_EncDec_OutSend.UseVisualStyleBackColor = false;
             this.BTN_EncDec_OutSend.Text = "BTN_EncDec_OutSend";
             // BTN_EncDec_Vga1Send
             this.BTN_EncDec_Vga1Send.Location = new System.Drawing.Point(0, 0);
             this.BTN_EncDec_Vga1Send.Name = "BTN_EncDec_Vga1Send";
             this.BTN_EncDec_Vga1Send.Size = new System.Drawing.Size(75, 23);
-            this.BTN_EncDec_Vga1Send.UseVisualStyleBackColor = false;
             this.BTN_EncDec_Vga1Send.Text = "BTN_EncDec_Vga1Send";
             // BTN_EncDec_SclSend
             this.BTN_EncDec_SclSend.Location = new System.Drawing.Point(0, 0);
             this.BTN_EncDec_SclSend.Name = "BTN_EncDec_SclSend";
             this.BTN_EncDec_SclSend.Size = new System.Drawing.Size(75, 23);
-            this.BTN_EncDec_SclSend.UseVisualStyleBackColor = false;
             this.BTN_EncDec_SclSend.Text = "BTN_EncDec_SclSend";
             // CMB_Scl_size_HDMI1_Sdi
             this.CMB_Scl_size_HDMI1_Sdi.Location = new System.Drawing.Point(0, 0);
             this.CMB_Scl_size_HDMI1_Sdi.Name = "CMB_Scl_size_HDMI1_Sdi";
             this.CMB_Scl_size_HDMI1_Sdi.Size = new System.Drawing.Size(160, 20);
             this.CMB_Scl_size_HDMI1_Sdi.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.CMB_Scl_size_HDMI1_Sdi.Items.AddRange(new object[] {
-                "[00] 640x480",
-            "[01] 800x600",
-            "[02] 1024x768",
-            "[03] 1280x768",
-            "[04] 1280x800",
-            "[05] 1280x1024",
-            "[06] 1360x768",
-            "[07] 1366x768",
-            "[08] 1400x1050",
-            "[09] 1440x900",
-            "[10] 1600x900",
-            "[11] 1600x1200",
-            "[12] 1680x1050",
-            "[13] 1920x1080",
-            "[14] 1920x1200",
-            "[15] 1280x720",
-            "No Data"});
+            this.CMB_Scl_size_HDMI1_Sdi.Items.AddRange(sSclItems);
             // CMB_Scl_size_HDMI2_Sdi
             this.CMB_Scl_size_HDMI2_Sdi.Location = new System.Drawing.Point(0, 0);
             this.CMB_Scl_size_HDMI2_Sdi.Name = "CMB_Scl_size_HDMI2_Sdi";
             this.CMB_Scl_size_HDMI2_Sdi.Size = new System.Drawing.Size(160, 20);
             this.CMB_Scl_size_HDMI2_Sdi.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.CMB_Scl_size_HDMI2_Sdi.Items.AddRange(new object[] {
-                "[00] 640x480",
-            "[01] 800x600",
-            "[02] 1024x768",
-            "[03] 1280x768",
-            "[04] 1280x800",
-            "[05] 1280x1024",
-            "[06] 1360x768",
-            "[07] 1366x768",
-            "[08] 1400x1050",
-            "[09] 1440x900",
-            "[10] 1600x900",
-            "[11] 1600x1200",
-            "[12] 1680x1050",
-            "[13] 1920x1080",
-            "[14] 1920x1200",
-            "[15] 1280x720",
-            "No Data"});
+            this.CMB_Scl_size_HDMI2_Sdi.Items.AddRange(sSclItems);
             // CMB_Scl_size_VGA1_Sdi
             this.CMB_Scl_size_VGA1_Sdi.Location = new System.Drawing.Point(0, 0);
             this.CMB_Scl_size_VGA1_Sdi.Name = "CMB_Scl_size_VGA1_Sdi";
             this.CMB_Scl_size_VGA1_Sdi.Size = new System.Drawing.Size(160, 20);
             this.CMB_Scl_size_VGA1_Sdi.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.CMB_Scl_size_VGA1_Sdi.Items.AddRange(new object[] {
-                "[00] 640x480",
-            "[01] 800x600",
-            "[02] 1024x768",
-            "[03] 1280x768",
-            "[04] 1280x800",
-            "[05] 1280x1024",
-            "[06] 1360x768",
-            "[07] 1366x768",
-            "[08] 1400x1050",
-            "[09] 1440x900",
-            "[10] 1600x900",
-            "[11] 1600x1200",
-            "[12] 1680x1050",
-            "[13] 1920x1080",
-            "[14] 1920x1200",
-            "[15] 1280x720",
-            "No Data"});
+            this.CMB_Scl_size_VGA1_Sdi.Items.AddRange(sSclItems);
             // CMB_Scl_size_VGA2_Sdi
             this.CMB_Scl_size_VGA2_Sdi.Location = new System.Drawing.Point(0, 0);
             this.CMB_Scl_size_VGA2_Sdi.Name = "CMB_Scl_size_VGA2_Sdi";
             this.CMB_Scl_size_VGA2_Sdi.Size = new System.Drawing.Size(160, 20);
             this.CMB_Scl_size_VGA2_Sdi.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.CMB_Scl_size_VGA2_Sdi.Items.AddRange(new object[] {
-                "[00] 640x480",
-            "[01] 800x600",
-            "[02] 1024x768",
-            "[03] 1280x768",
-            "[04] 1280x800",
-            "[05] 1280x1024",
-            "[06] 1360x768",
-            "[07] 1366x768",
-            "[08] 1400x1050",
-            "[09] 1440x900",
-            "[10] 1600x900",
-            "[11] 1600x1200",
-            "[12] 1680x1050",
-            "[13] 1920x1080",
-            "[14] 1920x1200",
-            "[15] 1280x720",
-            "No Data"});
+            this.CMB_Scl_size_VGA2_Sdi.Items.AddRange(sSclItems);
             // CMB_Scl_size_VIDEO1_Sdi
             this.CMB_Scl_size_VIDEO1_Sdi.Location = new System.Drawing.Point(0, 0);
             this.CMB_Scl_size_VIDEO1_Sdi.Name = "CMB_Scl_size_VIDEO1_Sdi";
             this.CMB_Scl_size_VIDEO1_Sdi.Size = new System.Drawing.Size(160, 20);
             this.CMB_Scl_size_VIDEO1_Sdi.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.CMB_Scl_size_VIDEO1_Sdi.Items.AddRange(new object[] {
-                "[00] 640x480",
-            "[01] 800x600",
-            "[02] 1024x768",
-            "[03] 1280x768",
-            "[04] 1280x800",
-            "[05] 1280x1024",
-            "[06] 1360x768",
-            "[07] 1366x768",
-            "[08] 1400x1050",
-            "[09] 1440x900",
-            "[10] 1600x900",
-            "[11] 1600x1200",
-            "[12] 1680x1050",
-            "[13] 1920x1080",
-            "[14] 1920x1200",
-            "[15] 1280x720",
-            "No Data"});
+            this.CMB_Scl_size_VIDEO1_Sdi.Items.AddRange(sSclItems);
             // CMB_Scl_size_VIDEO2_Sdi
             this.CMB_Scl_size_VIDEO2_Sdi.Location = new System.Drawing.Point(0, 0);
             this.CMB_Scl_size_VIDEO2_Sdi.Name = "CMB_Scl_size_VIDEO2_Sdi";
             this.CMB_Scl_size_VIDEO2_Sdi.Size = new System.Drawing.Size(160, 20);
             this.CMB_Scl_size_VIDEO2_Sdi.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.CMB_Scl_size_VIDEO2_Sdi.Items.AddRange(new object[] {
-                "[00] 640x480",
-            "[01] 800x600",
-            "[02] 1024x768",
-            "[03] 1280x768",
-            "[04] 1280x800",
-            "[05] 1280x1024",
-            "[06] 1360x768",
-            "[07] 1366x768",
-            "[08] 1400x1050",
-            "[09] 1440x900",
-            "[10] 1600x900",
-            "[11] 1600x1200",
-            "[12] 1680x1050",
-            "[13] 1920x1080",
-            "[14] 1920x1200",
-            "[15] 1280x720",
-            "No Data"});
+            this.CMB_Scl_size_VIDEO2_Sdi.Items.AddRange(sSclItems);
             // DGV_Scling
             this.DGV_Scling.AllowUserToAddRows = false;
             this.DGV_Scling.ReadOnly = true;
