@@ -234,12 +234,7 @@ namespace QuaviTec
             try { EncDecDataSet(); } catch (Exception) { }
             try { SetDataSet(); } catch (Exception) { }
             try { EDIDDataSet(); } catch (Exception) { }
-            try
-            {
-                if (NowBtn == BTN_PJ_Rcv) PJCmdListToCMB();
-                PJDataSet();
-            }
-            catch (Exception) { }
+            try { PJDataSet(); } catch (Exception) { }
             LBL_Tra.Text = sTra;
             LBL_Scr.Text = sScr;
             LBL_SDI_H.Text = sSDI_H;

@@ -306,6 +306,8 @@ namespace QuaviTec
         private void PJDataSet()
         {
             PJData Pj = PJ_Data[PJNum];
+            // 入力切替の名称をコマンド一覧へ反映
+            PJCmdListToCMB();
             CMB_PjNum.SelectedIndex = PJNum;
             TXT_Model_maker.Text = Pj.sModel_maker;
             CMB_Baudrate.SelectedIndex = (Pj.btBaudrate < CMB_Baudrate.Items.Count) ? Pj.btBaudrate : -1;
@@ -577,12 +579,12 @@ namespace QuaviTec
             for (int n = 0; n < CmbAry.Length; n++)
             {
                 PJData Pj = PJ_Data[n];
+                object[] Kinds = new object[] { Pj.sChg_kind1, Pj.sChg_kind2, Pj.sChg_kind3, Pj.sChg_kind4, Pj.sChg_kind5, Pj.sChg_kind6, Pj.sChg_kind7 };
                 // 設定の無い出力は一覧を変えない
-                if (Pj.sChg_kind1 == "" && Pj.sChg_kind2 == "")
+                if (String.Concat(Kinds) == "")
                 {
                     continue;
                 }
-                object[] Kinds = new object[] { Pj.sChg_kind1, Pj.sChg_kind2, Pj.sChg_kind3, Pj.sChg_kind4, Pj.sChg_kind5, Pj.sChg_kind6, Pj.sChg_kind7 };
                 foreach (ComboBox Cmb in CmbAry[n])
                 {
                     bool bNoData = Cmb.Items.Contains("No Data");
