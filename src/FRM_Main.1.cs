@@ -169,26 +169,26 @@ namespace QuaviTec
         #region 受信後の画面表示（DelSet / DelSet2 / DelProgressBar）
 
         /// <summary>
-        /// 受信したグループの「No Data」を削除し、全タブを現在のデータで表示
+        /// 受信したグループのうち値が設定された項目の「No Data」を削除し、全タブを現在のデータで表示
         /// </summary>
         private void RcvDataSet()
         {
             if (CMB_Erace == 1)
             {
-                CMB_Off.Items.Remove("No Data");
-                CMB_Ini_ch.Items.Remove("No Data");
+                NoDataRemove(CMB_Off, US_Data.btOff, 2);
+                NoDataRemove(CMB_Ini_ch, US_Data.btIni_ch, 8);
                 for (int i = 0; i < CMB_PjCmd_Ary_Out1.Length; i++)
                 {
-                    CMB_PjCmd_Ary_Out1[i].Items.Remove("No Data");
-                    CMB_PjCmd_Ary_Out2[i].Items.Remove("No Data");
-                    CMB_PjCmd_Ary_Out3[i].Items.Remove("No Data");
+                    NoDataRemove(CMB_PjCmd_Ary_Out1[i], US_Data.btPj_cmd[i], 7);
+                    NoDataRemove(CMB_PjCmd_Ary_Out2[i], MT_Data.btPj_cmd[0, i], 7);
+                    NoDataRemove(CMB_PjCmd_Ary_Out3[i], MT_Data.btPj_cmd[1, i], 7);
                 }
-                CMB_Vol_Sel_1.Items.Remove("No Data");
-                CMB_Vol_Sel_2.Items.Remove("No Data");
-                CMB_resolution.Items.Remove("No Data");
-                CMB_scaler.Items.Remove("No Data");
-                CMB_HDMI_edid_write.Items.Remove("No Data");
-                CMB_VGA_edid_write.Items.Remove("No Data");
+                NoDataRemove(CMB_Vol_Sel_1, US_Data.btVol_sel[0] - 1, 6);
+                NoDataRemove(CMB_Vol_Sel_2, US_Data.btVol_sel[1] - 1, 6);
+                NoDataRemove(CMB_resolution, Set_Data.btresolution, 32);
+                NoDataRemove(CMB_scaler, Set_Data.btscaler, 16);
+                NoDataRemove(CMB_HDMI_edid_write, Set_Data.btHDMI_edid_write, 8);
+                NoDataRemove(CMB_VGA_edid_write, Set_Data.btVGA_edid_write, 8);
                 // 受信した調整値で調整ボタンを使えるようにする（ファイル読込み後は無効）
                 BTN_tracking_Up.Enabled = true;
                 BTN_tracking_Down.Enabled = true;
@@ -199,33 +199,33 @@ namespace QuaviTec
             }
             else if (CMB_Erace == 2)
             {
-                CMB_Out_size.Items.Remove("No Data");
-                CMB_Scl_size_HDMI1_Digtal.Items.Remove("No Data");
-                CMB_Scl_size_HDMI2_Digtal.Items.Remove("No Data");
-                CMB_Scl_size_VGA1_Digtal.Items.Remove("No Data");
-                CMB_Scl_size_VGA2_Digtal.Items.Remove("No Data");
-                CMB_Scl_size_VIDEO1_Digtal.Items.Remove("No Data");
-                CMB_Scl_size_VIDEO2_Digtal.Items.Remove("No Data");
-                CMB_Scl_size_SDI2.Items.Remove("No Data");
-                CMB_S_NO_VGA1.Items.Remove("No Data");
-                CMB_S_NO_VGA2.Items.Remove("No Data");
-                CMB_HDCP_mask.Items.Remove("No Data");
-                CMB_Out_size_adjust.Items.Remove("No Data");
+                NoDataRemove(CMB_Out_size, EncDec_Data.btOut_size, 32);
+                NoDataRemove(CMB_Scl_size_HDMI1_Digtal, EncDec_Data.Sci[0].btScl_size, 16);
+                NoDataRemove(CMB_Scl_size_HDMI2_Digtal, EncDec_Data.Sci[1].btScl_size, 16);
+                NoDataRemove(CMB_Scl_size_VGA1_Digtal, EncDec_Data.Sci[2].btScl_size, 16);
+                NoDataRemove(CMB_Scl_size_VGA2_Digtal, EncDec_Data.Sci[3].btScl_size, 16);
+                NoDataRemove(CMB_Scl_size_VIDEO1_Digtal, EncDec_Data.Sci[4].btScl_size, 16);
+                NoDataRemove(CMB_Scl_size_VIDEO2_Digtal, EncDec_Data.Sci[5].btScl_size, 16);
+                NoDataRemove(CMB_Scl_size_SDI2, EncDec_Data.btScl_size_SDI2, 16);
+                NoDataRemove(CMB_S_NO_VGA1, EncDec_Data.btS_NO[0], 32);
+                NoDataRemove(CMB_S_NO_VGA2, EncDec_Data.btS_NO[1], 32);
+                NoDataRemove(CMB_HDCP_mask, EncDec_Data.btHDCP_mask, 4);
+                NoDataRemove(CMB_Out_size_adjust, EncDec_Data.btOut_size_adjust, 32);
             }
             else if (CMB_Erace == 3)
             {
-                CMB_Out_size_adjust.Items.Remove("No Data");
-                CMB_Scl_size_adjust.Items.Remove("No Data");
-                CMB_S_NO_adjust.Items.Remove("No Data");
+                NoDataRemove(CMB_Out_size_adjust, EncDec_Data.btOut_size_adjust, 32);
+                NoDataRemove(CMB_Scl_size_adjust, EncDec_Data.btScl_size_adjust, 16);
+                NoDataRemove(CMB_S_NO_adjust, EncDec_Data.btS_NO_adjust, 32);
             }
             else if (CMB_Erace == 4)
             {
-                CMB_HDMI1_EDID.Items.Remove("No Data");
-                CMB_HDMI2_EDID.Items.Remove("No Data");
-                CMB_HDMI3_EDID.Items.Remove("No Data");
-                CMB_HDMI4_EDID.Items.Remove("No Data");
-                CMB_VGA1_EDID.Items.Remove("No Data");
-                CMB_VGA2_EDID.Items.Remove("No Data");
+                NoDataRemove(CMB_HDMI1_EDID, EDID_Data.btEDID_sel[0], 17);
+                NoDataRemove(CMB_HDMI2_EDID, EDID_Data.btEDID_sel[1], 17);
+                NoDataRemove(CMB_HDMI3_EDID, EDID_Data.btEDID_sel[2], 17);
+                NoDataRemove(CMB_HDMI4_EDID, EDID_Data.btEDID_sel[3], 17);
+                NoDataRemove(CMB_VGA1_EDID, EDID_Data.btEDID_sel[4], 17);
+                NoDataRemove(CMB_VGA2_EDID, EDID_Data.btEDID_sel[5], 17);
             }
             CMB_Erace = 0;
 
@@ -244,6 +244,17 @@ namespace QuaviTec
             if (EDID_Sending == 0 && FM_EDID.Visible)
             {
                 FM_EDID.Hide();
+            }
+        }
+
+        /// <summary>
+        /// 受信した値が設定済み（「No Data」の位置より前）なら「No Data」を削除
+        /// </summary>
+        private void NoDataRemove(ComboBox Cmb, int nValue, int nNoData)
+        {
+            if (nValue >= 0 && nValue < nNoData)
+            {
+                Cmb.Items.Remove("No Data");
             }
         }
 

@@ -23,7 +23,8 @@ namespace QuaviTec.Tests
                 Assert.Equal("No Data", app.Text("BTN_video_select"));
             }
 
-            Unit.Say("DISP 00");
+            Unit.Say("FPGASET");
+            Unit.Say(string.Concat(Enumerable.Repeat("00", 59)));
             using (var app = App.OnUnit())
             {
                 Assert.Equal(new[] { "バージョン取得に成功しました" }, app.Seen);
