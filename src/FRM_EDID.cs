@@ -10,5 +10,18 @@ namespace QuaviTec
         {
             InitializeComponent();
         }
+
+        /// <summary>
+        /// 受信スレッドから閉じられる（NAK受信時のHide）ため、表示の切替は画面のスレッドで行う
+        /// </summary>
+        protected override void SetVisibleCore(bool value)
+        {
+            if (IsHandleCreated && InvokeRequired)
+            {
+                Invoke(new System.Action<bool>(SetVisibleCore), value);
+                return;
+            }
+            base.SetVisibleCore(value);
+        }
     }
 }
