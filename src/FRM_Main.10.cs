@@ -1,5 +1,6 @@
 using System;
 using System.Collections;
+using System.Collections.Generic;
 using System.IO.Ports;
 using System.Text;
 using System.Threading;
@@ -17,7 +18,8 @@ namespace QuaviTec
         /// </summary>
         private void Data_Send()
         {
-            string sSend;
+            // NowSendCmdに続けて送るデータ（ALTRSFTのみ）
+            string sData = "";
             try
             {
                 if (NowBtn == BTN_Usr_Rcv || NowBtn == BTN_Usr_Send || NowBtn == BTN_Set_Rcv || NowBtn == BTN_Set_Send
@@ -30,73 +32,66 @@ namespace QuaviTec
                         FileDataSet_PJ();
                     }
                     NowSendCmd = "NAME?\r";
-                    sSend = NowSendCmd;
                 }
                 else if (NowBtn == BTN_All_Send)
                 {
                     // 解像度別のトラッキング・画面位置の調整値を全て送信
-                    sSend = "ALTRSFT";
+                    NowSendCmd = "ALTRSFT";
                     for (int i = 0; i < Set_Data.trckng_kobetsu.Length; i++)
                     {
-                        sSend += Set_Data.trckng_kobetsu[i].ToString("X2");
+                        sData += Set_Data.trckng_kobetsu[i].ToString("X2");
                     }
                     for (int i = 0; i < Set_Data.scrn_pston_kobetsu.Length; i++)
                     {
-                        sSend += Set_Data.scrn_pston_kobetsu[i].ToString("X2");
+                        sData += Set_Data.scrn_pston_kobetsu[i].ToString("X2");
                     }
-                    sSend += "\r";
-                    NowSendCmd = "ALTRSFT";
+                    sData += "\r";
                 }
-                else if (NowBtn == BTN_tracking_Up) { NowSendCmd = "TRASEND0\r"; sSend = NowSendCmd; }
-                else if (NowBtn == BTN_tracking_Down) { NowSendCmd = "TRASEND1\r"; sSend = NowSendCmd; }
-                else if (NowBtn == button1) { NowSendCmd = "TRASEND2\r"; sSend = NowSendCmd; }
-                else if (NowBtn == BTN_screen_position_L) { NowSendCmd = "SCRSEND0\r"; sSend = NowSendCmd; }
-                else if (NowBtn == BTN_screen_position_R) { NowSendCmd = "SCRSEND1\r"; sSend = NowSendCmd; }
-                else if (NowBtn == button2) { NowSendCmd = "SCRSEND2\r"; sSend = NowSendCmd; }
+                else if (NowBtn == BTN_tracking_Up) { NowSendCmd = "TRASEND0\r"; }
+                else if (NowBtn == BTN_tracking_Down) { NowSendCmd = "TRASEND1\r"; }
+                else if (NowBtn == button1) { NowSendCmd = "TRASEND2\r"; }
+                else if (NowBtn == BTN_screen_position_L) { NowSendCmd = "SCRSEND0\r"; }
+                else if (NowBtn == BTN_screen_position_R) { NowSendCmd = "SCRSEND1\r"; }
+                else if (NowBtn == button2) { NowSendCmd = "SCRSEND2\r"; }
                 else if (NowBtn == BTN_EncDec_OutKindSend)
                 {
                     NowSendCmd = (EncDec_Data.btOut_format_adjust == 1) ? "DVI\r" : "HDMI\r";
-                    sSend = NowSendCmd;
                 }
-                else if (NowBtn == BTN_EncDec_OutResoSend) { NowSendCmd = "DISP " + EncDec_Data.btOut_size_adjust.ToString("00") + "\r"; sSend = NowSendCmd; }
-                else if (NowBtn == BTN_EncDec_SclSizeSend) { NowSendCmd = "SCLSIZE " + EncDec_Data.btScl_size_adjust.ToString("00") + "\r"; sSend = NowSendCmd; }
-                else if (NowBtn == BTN_EncDec_InputResoSend) { NowSendCmd = "RESO " + EncDec_Data.btS_NO_adjust.ToString("00") + "\r"; sSend = NowSendCmd; }
+                else if (NowBtn == BTN_EncDec_OutResoSend) { NowSendCmd = "DISP " + EncDec_Data.btOut_size_adjust.ToString("00") + "\r"; }
+                else if (NowBtn == BTN_EncDec_SclSizeSend) { NowSendCmd = "SCLSIZE " + EncDec_Data.btScl_size_adjust.ToString("00") + "\r"; }
+                else if (NowBtn == BTN_EncDec_InputResoSend) { NowSendCmd = "RESO " + EncDec_Data.btS_NO_adjust.ToString("00") + "\r"; }
                 else if (NowBtn == BTN_EncDec_SclAdjustSend)
                 {
                     NowSendCmd = (EncDec_Data.btScling_adjust == 1) ? "SCLON\r" : "SCLOFF\r";
-                    sSend = NowSendCmd;
                 }
                 else if (NowBtn == BTN_EncDec_SclAspctSend)
                 {
                     NowSendCmd = (EncDec_Data.btScl_aspct_adjust == 0) ? "ASPON\r" : "ASPOFF\r";
-                    sSend = NowSendCmd;
                 }
                 else if (NowBtn == BTN_EncDec_InputAutoSend)
                 {
                     NowSendCmd = (EncDec_Data.btAuto_input_size_adjust == 0) ? "SCANON\r" : "SCANOFF\r";
-                    sSend = NowSendCmd;
                 }
-                else if (NowBtn == BTN_EncDec_OutKindRcv) { NowSendCmd = "FORMAT?\r"; sSend = NowSendCmd; }
-                else if (NowBtn == BTN_EncDec_OutResoRcv) { NowSendCmd = "DISP?\r"; sSend = NowSendCmd; }
-                else if (NowBtn == BTN_EncDec_SclAdjustRcv) { NowSendCmd = "SCL?\r"; sSend = NowSendCmd; }
-                else if (NowBtn == BTN_EncDec_SclSizeRcv) { NowSendCmd = "SCLSIZE?\r"; sSend = NowSendCmd; }
-                else if (NowBtn == BTN_EncDec_SclAspctRcv) { NowSendCmd = "ASP?\r"; sSend = NowSendCmd; }
-                else if (NowBtn == BTN_EncDec_InputAutoRcv) { NowSendCmd = "SCAN?\r"; sSend = NowSendCmd; }
-                else if (NowBtn == BTN_EncDec_InputResoRcv) { NowSendCmd = "RESO?\r"; sSend = NowSendCmd; }
-                else if (NowBtn == BTN_GetResolution) { NowSendCmd = "INSIZE?\r"; sSend = NowSendCmd; }
-                else if (NowBtn == BTN_EncDec_InputScanRcv) { NowSendCmd = "SCANSIZE?\r"; sSend = NowSendCmd; }
-                else if (NowBtn == BTN_HShift_Left) { NowSendCmd = "HSHIFT -\r"; sSend = NowSendCmd; }
-                else if (NowBtn == BTN_HShift_Default) { NowSendCmd = "HSHIFT 0\r"; sSend = NowSendCmd; }
-                else if (NowBtn == BTN_HShift_Right) { NowSendCmd = "HSHIFT +\r"; sSend = NowSendCmd; }
-                else if (NowBtn == BTN_Phase_Minus) { NowSendCmd = "ISOU -\r"; sSend = NowSendCmd; }
-                else if (NowBtn == BTN_Phase_Default) { NowSendCmd = "ISOU 0\r"; sSend = NowSendCmd; }
-                else if (NowBtn == BTN_Phase_Plus) { NowSendCmd = "ISOU +\r"; sSend = NowSendCmd; }
-                else if (NowBtn == BTN_Ver_Rcv) { NowSendCmd = "VER\r"; sSend = NowSendCmd; }
+                else if (NowBtn == BTN_EncDec_OutKindRcv) { NowSendCmd = "FORMAT?\r"; }
+                else if (NowBtn == BTN_EncDec_OutResoRcv) { NowSendCmd = "DISP?\r"; }
+                else if (NowBtn == BTN_EncDec_SclAdjustRcv) { NowSendCmd = "SCL?\r"; }
+                else if (NowBtn == BTN_EncDec_SclSizeRcv) { NowSendCmd = "SCLSIZE?\r"; }
+                else if (NowBtn == BTN_EncDec_SclAspctRcv) { NowSendCmd = "ASP?\r"; }
+                else if (NowBtn == BTN_EncDec_InputAutoRcv) { NowSendCmd = "SCAN?\r"; }
+                else if (NowBtn == BTN_EncDec_InputResoRcv) { NowSendCmd = "RESO?\r"; }
+                else if (NowBtn == BTN_GetResolution) { NowSendCmd = "INSIZE?\r"; }
+                else if (NowBtn == BTN_EncDec_InputScanRcv) { NowSendCmd = "SCANSIZE?\r"; }
+                else if (NowBtn == BTN_HShift_Left) { NowSendCmd = "HSHIFT -\r"; }
+                else if (NowBtn == BTN_HShift_Default) { NowSendCmd = "HSHIFT 0\r"; }
+                else if (NowBtn == BTN_HShift_Right) { NowSendCmd = "HSHIFT +\r"; }
+                else if (NowBtn == BTN_Phase_Minus) { NowSendCmd = "ISOU -\r"; }
+                else if (NowBtn == BTN_Phase_Default) { NowSendCmd = "ISOU 0\r"; }
+                else if (NowBtn == BTN_Phase_Plus) { NowSendCmd = "ISOU +\r"; }
+                else if (NowBtn == BTN_Ver_Rcv) { NowSendCmd = "VER\r"; }
                 else if (NowBtn == null)
                 {
                     // 起動時：エンコーダー/デコーダー設定を受信し、続けてバージョンを取得
                     NowSendCmd = "FPGAREQ\r";
-                    sSend = NowSendCmd;
                 }
                 else
                 {
@@ -114,7 +109,7 @@ namespace QuaviTec
                 TMR_ConnectError.Enabled = false;
                 TMR_ConnectError.Enabled = true;
 
-                SendCommand(CreateCommand(sSend));
+                SendCommand(CreateCommand(NowSendCmd + sData));
             }
             catch (Exception)
             {
@@ -168,7 +163,7 @@ namespace QuaviTec
         {
             SerialPort Port = (SerialPort)oPort;
             byte[] btBuf = new byte[1024];
-            ArrayList Frame = new ArrayList();
+            List<byte> Frame = new List<byte>();
             try
             {
                 while (Port.IsOpen)
@@ -187,7 +182,7 @@ namespace QuaviTec
                         Frame.Add(btBuf[i]);
                         if (btBuf[i] == 0x0D)
                         {
-                            byte[] btCmd = (byte[])Frame.ToArray(typeof(byte));
+                            byte[] btCmd = Frame.ToArray();
                             Frame.Clear();
                             AnalyzCommand(btCmd);
                         }
