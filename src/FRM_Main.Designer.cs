@@ -2924,7 +2924,7 @@ namespace QuaviTec
             this.Controls.Add(this.MNU_Main);
             this.MainMenuStrip = this.MNU_Main;
             this.Name = "FRM_Main";
-            this.Text = "ISW-7081 設定ツール";
+            this.Text = "ELMEVIO-7081コミュニケーションツール";
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.FRM_Main_FormClosing);
             this.MNU_Main.ResumeLayout(false);
             this.TAB_Main.ResumeLayout(false);

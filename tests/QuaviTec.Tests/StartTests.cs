@@ -61,7 +61,7 @@ namespace QuaviTec.Tests
             {
                 string tool = null, unit = null;
                 app.Click("MSP_Version", Ui.Edit<FRM_Ver>(d => { tool = d.LBL_ToolVer.Text; unit = d.LBL_FPGAVer.Text; }));
-                Assert.StartsWith("Ver ", tool);
+                Assert.Matches(@"^Ver [0-9]+(\.[0-9]+)*$", tool);
                 Assert.StartsWith("1.00", unit);
             }
         }
