@@ -9,6 +9,7 @@ using Xunit;
 namespace QuaviTec.Tests
 {
     /// <summary>Jobs 8, 9, 31: .usr and .elmevio files.</summary>
+    [Collection(RunCollection.Name)]
     public class FileTests
     {
         static readonly Ui.Reply OK = Ui.Press(DialogResult.OK);

@@ -10,9 +10,27 @@ using System.Runtime.InteropServices;
 using System.Text;
 using System.Threading;
 using System.Windows.Forms;
+using Xunit;
 
 namespace QuaviTec.Tests
 {
+    /// <summary>The one collection of the run's test classes; its fixture ends the run's shared parts.</summary>
+    [CollectionDefinition(Name)]
+    public sealed class RunCollection : ICollectionFixture<RunEnd>
+    {
+        public const string Name = "Run";
+    }
+
+    /// <summary>At the end of the run: the UI thread's loop ended, the unit's stand-in stopped.</summary>
+    public sealed class RunEnd : IDisposable
+    {
+        public void Dispose()
+        {
+            Ui.Stop();
+            Unit.Stop();
+        }
+    }
+
     public sealed class App : IDisposable
     {
         public readonly FRM_Main Form;
@@ -88,10 +106,17 @@ namespace QuaviTec.Tests
                     proc.ErrorDataReceived += (s, e) => { };
                     proc.BeginErrorReadLine();
                     proc.StandardOutput.ReadLine();
-                    AppDomain.CurrentDomain.ProcessExit += (s, e) => { try { proc.Kill(); } catch { } };
                 }
                 return link;
             }
+        }
+
+        /// <summary>Stops the stand-in at the end of the run.</summary>
+        public static void Stop()
+        {
+            if (proc == null || proc.HasExited) return;
+            proc.Kill();
+            proc.WaitForExit();
         }
 
         /// <summary>Sends one command line to the unit as another client would; returns its answer.</summary>
@@ -135,11 +160,12 @@ namespace QuaviTec.Tests
         public readonly string Port;
         public readonly List<string> Received = new List<string>();
         readonly int master, keep;
+        readonly Thread peer;
         volatile bool stop;
 
         public FakeUnit(Func<string, string> answer)
         {
-            master = posix_openpt(2 | 0x100);
+            master = posix_openpt(2 | 0x100 | 0x800);
             grantpt(master);
             unlockpt(master);
             Port = Marshal.PtrToStringAnsi(ptsname(master));
@@ -148,7 +174,7 @@ namespace QuaviTec.Tests
             tcgetattr(keep, tio);
             cfmakeraw(tio);
             tcsetattr(keep, 0, tio);
-            new Thread(() =>
+            peer = new Thread(() =>
             {
                 var buf = new byte[4096];
                 var line = new List<byte>();
@@ -168,13 +194,16 @@ namespace QuaviTec.Tests
                         write(master, r, (IntPtr)r.Length);
                     }
                 }
-            }) { IsBackground = true }.Start();
+            }) { IsBackground = true };
+            peer.Start();
         }
 
         public void Dispose()
         {
             stop = true;
+            peer.Join();
             close(keep);
+            close(master);
         }
     }
 }

@@ -4,6 +4,7 @@ using Xunit;
 namespace QuaviTec.Tests
 {
     /// <summary>Jobs 26-28: the projector tab and its two editors.</summary>
+    [Collection(RunCollection.Name)]
     public class ProjectorTests
     {
         static readonly Ui.Reply OK = Ui.Press(DialogResult.OK);

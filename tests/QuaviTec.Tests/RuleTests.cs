@@ -5,6 +5,7 @@ using Xunit;
 namespace QuaviTec.Tests
 {
     /// <summary>The refusals before sending and the unit's error answers.</summary>
+    [Collection(RunCollection.Name)]
     public class RuleTests
     {
         static readonly Ui.Reply OK = Ui.Press(DialogResult.OK);

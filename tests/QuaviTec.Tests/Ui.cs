@@ -49,10 +49,29 @@ namespace QuaviTec.Tests
                 marshal = c;
                 ready.Set();
                 Application.Run();
+                timer.Dispose();
+                c.Dispose();
             }) { IsBackground = true, Name = "UI" };
             uiThread.SetApartmentState(ApartmentState.STA);
             uiThread.Start();
             if (!ready.Wait(Timeout)) throw new TimeoutException("UI thread did not start (no display? use xvfb-run -a)");
+        }
+
+        /// <summary>
+        /// Ends the run's UI thread on its own thread: disposes the open forms, ends its message
+        /// loop and waits for it, so that no form or loop is left when the test host shuts down.
+        /// </summary>
+        public static void Stop()
+        {
+            Control ui;
+            lock (gate) { ui = marshal; marshal = null; }
+            if (ui == null || !uiThread.IsAlive) return;
+            ui.BeginInvoke((MethodInvoker)delegate
+            {
+                foreach (var f in Application.OpenForms.Cast<Form>().ToList()) f.Dispose();
+                Application.ExitThread();
+            });
+            if (!uiThread.Join(Timeout)) throw new TimeoutException("UI thread did not end");
         }
 
         /// <summary>Closes the dialog with this result.</summary>
