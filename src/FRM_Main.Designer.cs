@@ -405,7 +405,7 @@ namespace QuaviTec
             this.OFD_File_Slt = new System.Windows.Forms.OpenFileDialog();
             this.SFD_File_Save = new System.Windows.Forms.SaveFileDialog();
             this.TMR_Light = new System.Windows.Forms.Timer(this.components);
-            this.TMR_ConnectError = new System.Windows.Forms.Timer(this.components);
+            this.TMR_ConnectError = new System.Timers.Timer();
             this.MNU_Main.SuspendLayout();
             this.TAB_Main.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.DGV_Scling)).BeginInit();
@@ -2917,7 +2917,8 @@ namespace QuaviTec
             this.TMR_Light.Tick += new System.EventHandler(this.TMR_Light_Tick);
             // TMR_ConnectError
             this.TMR_ConnectError.Interval = 5000;
-            this.TMR_ConnectError.Tick += new System.EventHandler(this.TMR_ConnectError_Tick);
+            this.TMR_ConnectError.SynchronizingObject = this;
+            this.TMR_ConnectError.Elapsed += new System.Timers.ElapsedEventHandler(this.TMR_ConnectError_Tick);
             // FRM_Main
             this.ClientSize = new System.Drawing.Size(1080, 670);
             this.Controls.Add(this.TAB_Main);
@@ -3320,6 +3321,6 @@ namespace QuaviTec
         private System.Windows.Forms.OpenFileDialog OFD_File_Slt;
         private System.Windows.Forms.SaveFileDialog SFD_File_Save;
         private System.Windows.Forms.Timer TMR_Light;
-        private System.Windows.Forms.Timer TMR_ConnectError;
+        private System.Timers.Timer TMR_ConnectError;
     }
 }

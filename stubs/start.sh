@@ -5,7 +5,7 @@
 # runs the program with the shim preloaded, and stops the stand-in when the program exits.
 # Usage: stubs/start.sh [path/to/QuaviTec.exe]   (default src/bin/Debug/net48/QuaviTec.exe)
 # Env:   UNIT_LINK (pty link, default /tmp/ttyISW7081), UNIT_ARGS (extra stand-in options,
-#        e.g. "--dump /tmp/unit.dump" or "--silent"). Headless: xvfb-run -a stubs/start.sh
+#        e.g. "--dump /tmp/unit.dump" or "--silent"). Headless: xvfb-run -a -s "-screen 0 1280x1024x24 -noreset" stubs/start.sh
 set -e
 STUBS=$(cd "$(dirname "$0")" && pwd)
 ROOT=$(dirname "$STUBS")
