@@ -13,8 +13,7 @@ namespace QuaviTec
         {
             // Light green (192,255,192) marks a default value, pink (255,192,192) a changed one,
             // and yellow missing or invalid data. Any exception, including one rethrown from
-            // MenteDataSet, ends the fill silently, so the controls after the failing one keep
-            // whatever they showed before.
+            // MenteDataSet, ends the fill and is passed up to the caller, as in EncDecDataSet.
             try
             {
                 // Tab1 Function
@@ -68,7 +67,7 @@ namespace QuaviTec
                 // set size 9 again, so the font follows the value on every refresh.
                 if (US_Data.btOption_link == 0) { BTN_Option_link.BackColor = Color.FromArgb(192, 255, 192); BTN_Option_link.Text = "しない"; BTN_Option_link.Font = new Font("MS UI Gothic", 9); }
                 else if (US_Data.btOption_link == 1) { BTN_Option_link.BackColor = Color.FromArgb(255, 192, 192); BTN_Option_link.Text = "する"; BTN_Option_link.Font = new Font("MS UI Gothic", 9); }
-                else if (US_Data.btOption_link == 2) { BTN_Option_link.BackColor = Color.FromArgb(255, 224, 192); BTN_Option_link.Text = "主/DISPLAY電源\n\rOFF時のみ昇"; BTN_Option_link.Font = new Font("MS UI Gothic", 8); }
+                else if (US_Data.btOption_link == 2) { BTN_Option_link.BackColor = Color.FromArgb(255, 224, 192); BTN_Option_link.Text = "主/DISPLAY電源\r\nOFF時のみ昇"; BTN_Option_link.Font = new Font("MS UI Gothic", 8); }
                 else { BTN_Option_link.BackColor = Color.Yellow; BTN_Option_link.Text = "No Data"; BTN_Option_link.Font = new Font("MS UI Gothic", 9); }
 
                 if (US_Data.btKey_lock == 0) { BTN_Key_lock.BackColor = Color.FromArgb(192, 255, 192); BTN_Key_lock.Text = "しない"; }
@@ -168,7 +167,7 @@ namespace QuaviTec
                 // Tab4
                 MenteDataSet();
             }
-            catch (Exception) { return; }
+            catch (Exception) { throw; }
         }
 
         /// <summary>
@@ -177,7 +176,7 @@ namespace QuaviTec
         private void MenteDataSet()
         {
             // Exceptions are passed up to the caller. When called from UserDataSet, they are
-            // swallowed there.
+            // passed on from there.
             try
             {
                 // Tab1_Function

@@ -88,8 +88,12 @@ namespace QuaviTec
                     if (NowBtn == BTN_File_Slt || NowBtn == BTN_Mente_File_Slt || NowBtn == BTN_EncDec_File_Slt || NowBtn == BTN_Set_File_Slt || NowBtn == BTN_EDID_File_Slt)
                     {
                         // FileDataSet throws on a short or malformed file, which skips the label
-                        // updates below. Fields assigned before the failing line keep their new
-                        // values.
+                        // updates below. It is tried on new data first, so such a file leaves the
+                        // current settings as they were.
+                        UserData UsKeep = US_Data; MaintenanceData MtKeep = MT_Data; QUAVITEC.EncDecData EdKeep = EncDec_Data; EDIDData EdidKeep = EDID_Data;
+                        US_Data = new UserData(); MT_Data = new MaintenanceData(); EncDec_Data = new QUAVITEC.EncDecData(); EDID_Data = new EDIDData();
+                        try { FileDataSet((ArrayList)DataList); }
+                        finally { US_Data = UsKeep; MT_Data = MtKeep; EncDec_Data = EdKeep; EDID_Data = EdidKeep; }
                         FileDataSet((ArrayList)DataList);
                         LBL_File_Name.Text = Path.GetFileName(OFD_File_Slt.FileName);
                         LBL_Mente_FileName.Text = Path.GetFileName(OFD_File_Slt.FileName);
@@ -99,6 +103,12 @@ namespace QuaviTec
                     }
                     else if (NowBtn == BTN_PJ_File_Slt)
                     {
+                        // 読込みに失敗したときに現在の設定を残すため、まず新しいデータへ読み込んで確かめる
+                        PJData PjKeep = PJ_Data[PJNum];
+                        PJ_Data[PJNum] = new PJData();
+                        try { PJFileDataSete((ArrayList)DataList); }
+                        finally { PJ_Data[PJNum] = PjKeep; }
+
                         // The form is reset and btKansi_cd and btMkcd are zeroed before parsing. A
                         // file too short to carry those two fields therefore leaves them at 0
                         // instead of the previous output's values.
@@ -106,8 +116,8 @@ namespace QuaviTec
                         PJ_Data[PJNum].btKansi_cd = 0;
                         PJ_Data[PJNum].btMkcd = 0;
 
-                        // If the file has fewer than 53 lines, this returns without loading
-                        // anything, yet the success message below is still shown.
+                        // A file of fewer than 53 lines or with a bad line has already thrown
+                        // above, so it reaches here only when it loads whole.
                         PJFileDataSete((ArrayList)DataList);
                         LBL_PJ_FileName.Text = Path.GetFileName(OFD_File_Slt.FileName);
                     }
@@ -170,7 +180,8 @@ namespace QuaviTec
                         CMB_VGA1_EDID.Items.Remove("No Data");
                         CMB_VGA2_EDID.Items.Remove("No Data");
                         CMB_HDCP_mask.Items.Remove("No Data");
-                        CMB_Slt_Input_adjust.Items.Remove("No Data");
+                        // 調整の入力選択はファイルに無いので、値が設定済みのときだけ「No Data」を削除
+                        NoDataRemove(CMB_Slt_Input_adjust, EncDec_Data.btSlt_Input_adjust, 2);
 
                         // The tracking and screen position adjust buttons are disabled after a
                         // file load; the same is done for button1 and button2.
@@ -501,9 +512,9 @@ namespace QuaviTec
             // the on/off check block, and more than 101 and more than 102 add btKansi_cd and
             // btMkcd.
             int DataCount = FileList.Count;
-            // Short files are ignored silently instead of throwing, so the caller still reports
-            // success.
-            if (DataCount < 53) return;
+            // A file shorter than the 53-line base set throws, so the caller reports the read
+            // failure.
+            if (DataCount < 53) throw new FormatException();
             try
             {
                 PJ_Data[PJNum].btCd = Byte.Parse((string)FileList[RemoveCount]);

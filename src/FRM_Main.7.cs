@@ -21,8 +21,8 @@ namespace QuaviTec
             NowBtn = Sel_BTN;
             string Btn_Nm = Sel_BTN.Name.ToString();
 
-            // Any exception from the actions below is caught and dropped without a message, so a
-            // failed send or save leaves the form as it was and gives the operator no feedback.
+            // Any exception from the actions below is caught and its message shown to the
+            // operator.
             try
             {
                 switch (Btn_Nm)
@@ -303,8 +303,9 @@ namespace QuaviTec
                         break;
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message, "ELMEVIO-7081コミュニケーションツール");
             }
         }
         #region MT EncDec

@@ -471,8 +471,8 @@ namespace QuaviTec {
                         break;
                 }
             }
-            catch (Exception) {
-
+            catch (Exception ex) {
+                MessageBox.Show(ex.Message, "ELMEVIO-7081コミュニケーションツール");
             }
         }
 

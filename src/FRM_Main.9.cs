@@ -131,7 +131,7 @@ namespace QuaviTec
                         break;
                 }
             }
-            catch (Exception) { }
+            catch (Exception ex) { MessageBox.Show(ex.Message, "ELMEVIO-7081コミュニケーションツール"); }
 
             #endregion
             return;
@@ -460,7 +460,7 @@ namespace QuaviTec
                         break;
                 }
             }
-            catch (Exception) { }
+            catch (Exception ex) { MessageBox.Show(ex.Message, "ELMEVIO-7081コミュニケーションツール"); }
 
             #endregion
             return;
@@ -483,8 +483,7 @@ namespace QuaviTec
             string Nm = btn.Name.ToString();
 
 
-            // Exceptions here are shown to the operator, while the status-bar handlers swallow
-            // theirs silently.
+            // Exceptions here are shown to the operator, as in the status-bar handlers.
             try
             {
                 //---- ボタンによる保存先-----//

@@ -1143,6 +1143,7 @@ private void AnalyzCommand(byte[] btCmd)
             }
             else
             {
+                btEND = true;
                 btMSG = "ELMEVIO-7081をオン状態にしてください";
                 btIcon = MessageBoxIcon.Hand;
             }

@@ -66,12 +66,20 @@ namespace QuaviTec.Tests
                 // a file of 235 data lines (no EDID block) loads with every EDID selection at 1
                 string shortFile = NewPath(".usr");
                 File.WriteAllLines(shortFile, File.ReadAllLines(path).Take(236));
-                app.Click("BTN_File_Slt", Ui.File(shortFile), OK);
+                Assert.Equal("設定ファイル読込みに成功しました。", app.Click("BTN_File_Slt", Ui.File(shortFile), OK).Last());
                 Assert.Equal(new byte[] { 1, 1, 1, 1, 1, 1 }, ((EDIDData)app.Data("EDID_Data")).btEDID_sel);
 
                 string noHeader = NewPath(".usr");
                 File.WriteAllLines(noHeader, File.ReadAllLines(path).Skip(1));
                 seen = app.Click("BTN_File_Slt", Ui.File(noHeader), OK);
+                Assert.Equal("設定ファイル読込みに失敗しました。ファイルを確認してください。", seen.Last());
+
+                // a value outside its list (電源オフ動作 5) stops the display: refused with the read error
+                string outOfList = NewPath(".usr");
+                var usr = File.ReadAllLines(path);
+                usr[4] = "5,";
+                File.WriteAllLines(outOfList, usr);
+                seen = app.Click("BTN_File_Slt", Ui.File(outOfList), OK);
                 Assert.Equal("設定ファイル読込みに失敗しました。ファイルを確認してください。", seen.Last());
             }
         }
@@ -114,6 +122,11 @@ namespace QuaviTec.Tests
                 app.Click("BTN_PJ_File_Slt", Ui.File(p101), OK);
                 Assert.Equal(1, pj[1].btOffCheck);
                 Assert.Equal(0, pj[1].btKansi_cd);
+                // fewer than 53 lines: refused with the read error, the output's settings kept
+                string p20 = NewPath(".elmevio");
+                File.WriteAllLines(p20, lines.Take(20));
+                Assert.Equal("設定ファイル読込みに失敗しました。ファイルを確認してください。", app.Click("BTN_PJ_File_Slt", Ui.File(p20), OK).Last());
+                Assert.Equal(1, pj[1].btOffCheck);
             }
         }
     }
