@@ -97,17 +97,15 @@ namespace QuaviTec
         /// <param name="RcvCmd"></param>
         private void SetRcvData_EDID(String RcvCmd)
         {
-            UInt32 i = 0;
+            Int32 i = 0;
 
             try
             {
                 // Reads one pair per element of btEDID_sel, so the string needs at least 2 ×
                 // Length characters. A short string leaves the tail of the array as it was.
-                for (UInt32 j = 0; j < EDID_Data.btEDID_sel.Length; j++)
+                for (Int32 j = 0; j < EDID_Data.btEDID_sel.Length; j++)
                 {
-                    // i is unsigned and is cast to int for Substring, which takes an Int32 start
-                    // index.
-                    EDID_Data.btEDID_sel[j] = Byte.Parse(RcvCmd.Substring((int)i, 2), System.Globalization.NumberStyles.HexNumber);
+                    EDID_Data.btEDID_sel[j] = Byte.Parse(RcvCmd.Substring(i, 2), System.Globalization.NumberStyles.HexNumber);
                     i += 2;
                 }
             }
@@ -123,72 +121,72 @@ namespace QuaviTec
         /// <param name="RcvCmd"></param>
         private void SetRcvData_Set(String RcvCmd)
         {
-            UInt32 i = 0;
-            UInt32 j = 0;
+            Int32 i = 0;
+            Int32 j = 0;
             try
             {
                 // The field order up to scrn_pston_kobetsu matches CreateCommand_SetData. A
                 // reordering must be made on both sides.
-                Set_Data.btvideo_select = Byte.Parse(RcvCmd.Substring((int)i, 2), System.Globalization.NumberStyles.HexNumber);
+                Set_Data.btvideo_select = Byte.Parse(RcvCmd.Substring(i, 2), System.Globalization.NumberStyles.HexNumber);
                 i += 2;
-                Set_Data.btauto_scan = Byte.Parse(RcvCmd.Substring((int)i, 2), System.Globalization.NumberStyles.HexNumber);
+                Set_Data.btauto_scan = Byte.Parse(RcvCmd.Substring(i, 2), System.Globalization.NumberStyles.HexNumber);
                 i += 2;
-                Set_Data.btresolution = Byte.Parse(RcvCmd.Substring((int)i, 2), System.Globalization.NumberStyles.HexNumber);
+                Set_Data.btresolution = Byte.Parse(RcvCmd.Substring(i, 2), System.Globalization.NumberStyles.HexNumber);
                 i += 2;
-                Set_Data.bttracking = Byte.Parse(RcvCmd.Substring((int)i, 2), System.Globalization.NumberStyles.HexNumber);
+                Set_Data.bttracking = Byte.Parse(RcvCmd.Substring(i, 2), System.Globalization.NumberStyles.HexNumber);
                 i += 2;
-                Set_Data.btscreen_position = Byte.Parse(RcvCmd.Substring((int)i, 2), System.Globalization.NumberStyles.HexNumber);
+                Set_Data.btscreen_position = Byte.Parse(RcvCmd.Substring(i, 2), System.Globalization.NumberStyles.HexNumber);
                 i += 2;
-                Set_Data.btscaler_on = Byte.Parse(RcvCmd.Substring((int)i, 2), System.Globalization.NumberStyles.HexNumber);
+                Set_Data.btscaler_on = Byte.Parse(RcvCmd.Substring(i, 2), System.Globalization.NumberStyles.HexNumber);
                 i += 2;
-                Set_Data.btscaler_asp = Byte.Parse(RcvCmd.Substring((int)i, 2), System.Globalization.NumberStyles.HexNumber);
+                Set_Data.btscaler_asp = Byte.Parse(RcvCmd.Substring(i, 2), System.Globalization.NumberStyles.HexNumber);
                 i += 2;
-                Set_Data.btscaler = Byte.Parse(RcvCmd.Substring((int)i, 2), System.Globalization.NumberStyles.HexNumber);
+                Set_Data.btscaler = Byte.Parse(RcvCmd.Substring(i, 2), System.Globalization.NumberStyles.HexNumber);
                 i += 2;
-                Set_Data.btvol_input = Byte.Parse(RcvCmd.Substring((int)i, 2), System.Globalization.NumberStyles.HexNumber);
+                Set_Data.btvol_input = Byte.Parse(RcvCmd.Substring(i, 2), System.Globalization.NumberStyles.HexNumber);
                 i += 2;
-                Set_Data.bteco_mode = Byte.Parse(RcvCmd.Substring((int)i, 2), System.Globalization.NumberStyles.HexNumber);
+                Set_Data.bteco_mode = Byte.Parse(RcvCmd.Substring(i, 2), System.Globalization.NumberStyles.HexNumber);
                 i += 2;
-                Set_Data.btsend_232c = Byte.Parse(RcvCmd.Substring((int)i, 2), System.Globalization.NumberStyles.HexNumber);
+                Set_Data.btsend_232c = Byte.Parse(RcvCmd.Substring(i, 2), System.Globalization.NumberStyles.HexNumber);
                 i += 2;
-                Set_Data.btHDMI_edid_write = Byte.Parse(RcvCmd.Substring((int)i, 2), System.Globalization.NumberStyles.HexNumber);
+                Set_Data.btHDMI_edid_write = Byte.Parse(RcvCmd.Substring(i, 2), System.Globalization.NumberStyles.HexNumber);
                 i += 2;
-                Set_Data.btVGA_edid_write = Byte.Parse(RcvCmd.Substring((int)i, 2), System.Globalization.NumberStyles.HexNumber);
+                Set_Data.btVGA_edid_write = Byte.Parse(RcvCmd.Substring(i, 2), System.Globalization.NumberStyles.HexNumber);
                 i += 2;
                 // Each array consumes 2 × Length characters, which sets where btSDI_H4 starts.
                 for (j = 0; j < Set_Data.trckng_kobetsu.Length; j++)
                 {
-                    Set_Data.trckng_kobetsu[j] = Byte.Parse(RcvCmd.Substring((int)i, 2), System.Globalization.NumberStyles.HexNumber);
+                    Set_Data.trckng_kobetsu[j] = Byte.Parse(RcvCmd.Substring(i, 2), System.Globalization.NumberStyles.HexNumber);
                     i += 2;
                 }
                 for (j = 0; j < Set_Data.scrn_pston_kobetsu.Length; j++)
                 {
-                    Set_Data.scrn_pston_kobetsu[j] = Byte.Parse(RcvCmd.Substring((int)i, 2), System.Globalization.NumberStyles.HexNumber);
+                    Set_Data.scrn_pston_kobetsu[j] = Byte.Parse(RcvCmd.Substring(i, 2), System.Globalization.NumberStyles.HexNumber);
                     i += 2;
                 }
                 // The SDI fields are read in the order H4 to H1 and then V4 to V1. From here on
                 // the fields are read but CreateCommand_SetData does not write them back, so the
                 // received string is longer than the sent one.
-                Set_Data.btSDI_H4 = Byte.Parse(RcvCmd.Substring((int)i, 2), System.Globalization.NumberStyles.HexNumber);
+                Set_Data.btSDI_H4 = Byte.Parse(RcvCmd.Substring(i, 2), System.Globalization.NumberStyles.HexNumber);
                 i += 2;
-                Set_Data.btSDI_H3 = Byte.Parse(RcvCmd.Substring((int)i, 2), System.Globalization.NumberStyles.HexNumber);
+                Set_Data.btSDI_H3 = Byte.Parse(RcvCmd.Substring(i, 2), System.Globalization.NumberStyles.HexNumber);
                 i += 2;
-                Set_Data.btSDI_H2 = Byte.Parse(RcvCmd.Substring((int)i, 2), System.Globalization.NumberStyles.HexNumber);
+                Set_Data.btSDI_H2 = Byte.Parse(RcvCmd.Substring(i, 2), System.Globalization.NumberStyles.HexNumber);
                 i += 2;
-                Set_Data.btSDI_H1 = Byte.Parse(RcvCmd.Substring((int)i, 2), System.Globalization.NumberStyles.HexNumber);
+                Set_Data.btSDI_H1 = Byte.Parse(RcvCmd.Substring(i, 2), System.Globalization.NumberStyles.HexNumber);
                 i += 2;
-                Set_Data.btSDI_V4 = Byte.Parse(RcvCmd.Substring((int)i, 2), System.Globalization.NumberStyles.HexNumber);
+                Set_Data.btSDI_V4 = Byte.Parse(RcvCmd.Substring(i, 2), System.Globalization.NumberStyles.HexNumber);
                 i += 2;
-                Set_Data.btSDI_V3 = Byte.Parse(RcvCmd.Substring((int)i, 2), System.Globalization.NumberStyles.HexNumber);
+                Set_Data.btSDI_V3 = Byte.Parse(RcvCmd.Substring(i, 2), System.Globalization.NumberStyles.HexNumber);
                 i += 2;
-                Set_Data.btSDI_V2 = Byte.Parse(RcvCmd.Substring((int)i, 2), System.Globalization.NumberStyles.HexNumber);
+                Set_Data.btSDI_V2 = Byte.Parse(RcvCmd.Substring(i, 2), System.Globalization.NumberStyles.HexNumber);
                 i += 2;
-                Set_Data.btSDI_V1 = Byte.Parse(RcvCmd.Substring((int)i, 2), System.Globalization.NumberStyles.HexNumber);
+                Set_Data.btSDI_V1 = Byte.Parse(RcvCmd.Substring(i, 2), System.Globalization.NumberStyles.HexNumber);
                 i += 2;
 
-                Set_Data.btana_input_sta = Byte.Parse(RcvCmd.Substring((int)i, 2), System.Globalization.NumberStyles.HexNumber);
+                Set_Data.btana_input_sta = Byte.Parse(RcvCmd.Substring(i, 2), System.Globalization.NumberStyles.HexNumber);
                 i += 2;
-                Set_Data.btana_um_no = Byte.Parse(RcvCmd.Substring((int)i, 2), System.Globalization.NumberStyles.HexNumber);
+                Set_Data.btana_um_no = Byte.Parse(RcvCmd.Substring(i, 2), System.Globalization.NumberStyles.HexNumber);
                 i += 2;
 
 
@@ -205,13 +203,13 @@ namespace QuaviTec
         /// <param name="RcvCmd"></param>
         private void SetRcvTra_Set(String RcvCmd)
         {
-            UInt32 i = 0;
+            Int32 i = 0;
             try
             {
                 // Only two pairs are expected. Any characters after the first four are ignored.
-                Set_Data.bttracking = Byte.Parse(RcvCmd.Substring((int)i, 2), System.Globalization.NumberStyles.HexNumber);
+                Set_Data.bttracking = Byte.Parse(RcvCmd.Substring(i, 2), System.Globalization.NumberStyles.HexNumber);
                 i += 2;
-                Set_Data.bttra_no = Byte.Parse(RcvCmd.Substring((int)i, 2), System.Globalization.NumberStyles.HexNumber);
+                Set_Data.bttra_no = Byte.Parse(RcvCmd.Substring(i, 2), System.Globalization.NumberStyles.HexNumber);
                 i += 2;
                 
 
@@ -229,13 +227,13 @@ namespace QuaviTec
         /// <param name="RcvCmd"></param>
         private void SetRcvScr_Set(String RcvCmd)
         {
-            UInt32 i = 0;
+            Int32 i = 0;
             try
             {
                 // Only two pairs are expected. Any characters after the first four are ignored.
-                Set_Data.btscreen_position = Byte.Parse(RcvCmd.Substring((int)i, 2), System.Globalization.NumberStyles.HexNumber);
+                Set_Data.btscreen_position = Byte.Parse(RcvCmd.Substring(i, 2), System.Globalization.NumberStyles.HexNumber);
                 i += 2;
-                Set_Data.btscreen_no = Byte.Parse(RcvCmd.Substring((int)i, 2), System.Globalization.NumberStyles.HexNumber);
+                Set_Data.btscreen_no = Byte.Parse(RcvCmd.Substring(i, 2), System.Globalization.NumberStyles.HexNumber);
                 i += 2;
                
 
@@ -547,14 +545,14 @@ namespace QuaviTec
                     {
                         // The whole row is sent, so the command length is 4 + 2 × GetLength(1)
                         // characters plus the carriage return.
-                        sCmd += EDID_Data.btEDID_HDMI[(Int32)(EDID_Data.btEDID_sel[nEDIDSETcounter]), i].ToString("X2");
+                        sCmd += EDID_Data.btEDID_HDMI[EDID_Data.btEDID_sel[nEDIDSETcounter], i].ToString("X2");
                     }
                 }
                 else if (nEDIDSETcounter >= 4 && nEDIDSETcounter <= 5)
                 {
                     for (i = 0; i < EDID_Data.btEDID_VGA.GetLength(1); i++)
                     {
-                        sCmd += EDID_Data.btEDID_VGA[(Int32)(EDID_Data.btEDID_sel[nEDIDSETcounter]), i].ToString("X2");
+                        sCmd += EDID_Data.btEDID_VGA[EDID_Data.btEDID_sel[nEDIDSETcounter], i].ToString("X2");
                     }
                 }
 

@@ -13,7 +13,7 @@ namespace QuaviTec
             #region ** ステータスバー HDMI EDID 書き込み **
             Button btn = (Button)sender;
             NowBtn = btn;
-            string Nm = btn.Name.ToString();
+            string Nm = btn.Name;
 
             try
             {
@@ -172,19 +172,19 @@ namespace QuaviTec
                         // range is pulled back to 0.
                         if (Set_Data.btvideo_select == 0) Set_Data.btvideo_select = 1;
                         else if (Set_Data.btvideo_select == 1) Set_Data.btvideo_select = 0;
-                        else Set_Data.btvideo_select = (byte)0;
+                        else Set_Data.btvideo_select = 0;
                         break;
 
                     case "BTN_auto_scan":	//オートスキャン
                         if (Set_Data.btauto_scan == 0) Set_Data.btauto_scan = 1;
                         else if (Set_Data.btauto_scan == 1) Set_Data.btauto_scan = 0;
-                        else Set_Data.btauto_scan = (byte)0;
+                        else Set_Data.btauto_scan = 0;
                         break;
 
                     case "BTN_scaler_on":	//スケーラー
                         if (Set_Data.btscaler_on == 0) Set_Data.btscaler_on = 1;
                         else if (Set_Data.btscaler_on == 1) Set_Data.btscaler_on = 0;
-                        else Set_Data.btscaler_on = (byte)0;
+                        else Set_Data.btscaler_on = 0;
                         break;
 
                     // The aspect setting cycles through three states: 0 → 1 → 2 → 0. Any value
@@ -199,7 +199,7 @@ namespace QuaviTec
                     case "BTN_vol_input":	//連動ボリューム
                         if (Set_Data.btvol_input == 0) Set_Data.btvol_input = 1;
                         else if (Set_Data.btvol_input == 1) Set_Data.btvol_input = 0;
-                        else Set_Data.btvol_input = (byte)0;
+                        else Set_Data.btvol_input = 0;
                         break;
 
                     // Unlike the toggles above, a value that is neither 0 nor 1 is left as it is.
@@ -398,7 +398,7 @@ namespace QuaviTec
             // routines can tell receive, send, select and save apart even when they are called
             // from different handlers.
             NowBtn = btn;
-            string Nm = btn.Name.ToString();
+            string Nm = btn.Name;
 
             try
             {   //---- ボタンによる保存先-----//
@@ -480,7 +480,7 @@ namespace QuaviTec
             //オブジェクトの型を変換
             Button btn = (Button)sender;
             NowBtn = btn;
-            string Nm = btn.Name.ToString();
+            string Nm = btn.Name;
 
 
             // Exceptions here are shown to the operator, as in the status-bar handlers.

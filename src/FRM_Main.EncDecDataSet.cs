@@ -53,12 +53,12 @@ namespace QuaviTec
 
                 // The default output format is 0 (HDMI). 1 (DVI) is the only other accepted value,
                 // and anything else shows "No Data".
-                if (EncDec_Data.btOut_format == (byte)0x00)
+                if (EncDec_Data.btOut_format == 0x00)
                 {
                     BTN_Out_format.BackColor = Color.FromArgb(192, 255, 192);
                     BTN_Out_format.Text = "HDMI";
                 }
-                else if (EncDec_Data.btOut_format == (byte)0x01)
+                else if (EncDec_Data.btOut_format == 0x01)
                 {
                     BTN_Out_format.BackColor = Color.FromArgb(255, 192, 192);
                     BTN_Out_format.Text = "DVI";
@@ -596,8 +596,8 @@ namespace QuaviTec
                 }
                 // The label is only rewritten for 0 or 1. Any other value leaves the previous text
                 // in place, and there is no yellow or "No Data" state for it.
-                if (EncDec_Data.btVGA_Select == (byte)0) LBL_GetVGASelect.Text = "VGA-1";
-                else if (EncDec_Data.btVGA_Select == (byte)1) LBL_GetVGASelect.Text = "VGA-2";
+                if (EncDec_Data.btVGA_Select == 0) LBL_GetVGASelect.Text = "VGA-1";
+                else if (EncDec_Data.btVGA_Select == 1) LBL_GetVGASelect.Text = "VGA-2";
                 #endregion
 
                 #region Input10

@@ -19,7 +19,7 @@ namespace QuaviTec
             // Records the pressed button in NowBtn before any action runs, so code that reads
             // NowBtn during Data_Send or the file dialogs sees this button.
             NowBtn = Sel_BTN;
-            string Btn_Nm = Sel_BTN.Name.ToString();
+            string Btn_Nm = Sel_BTN.Name;
 
             // Any exception from the actions below is caught and its message shown to the
             // operator.

@@ -310,7 +310,7 @@ namespace QuaviTec {
             // cancel that action.
             Button choice = (Button)sender;
             NowBtn = choice;
-            string choicename = choice.Name.ToString();
+            string choicename = choice.Name;
             // 0 means all per-resolution values are set. A value of 1 or 2 means a tracking or
             // screen-position entry is still 256 or above, which is treated as not set.
             byte rcv_check = 0;

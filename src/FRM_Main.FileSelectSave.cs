@@ -92,9 +92,9 @@ namespace QuaviTec
                         // current settings as they were.
                         UserData UsKeep = US_Data; MaintenanceData MtKeep = MT_Data; QUAVITEC.EncDecData EdKeep = EncDec_Data; EDIDData EdidKeep = EDID_Data;
                         US_Data = new UserData(); MT_Data = new MaintenanceData(); EncDec_Data = new QUAVITEC.EncDecData(); EDID_Data = new EDIDData();
-                        try { FileDataSet((ArrayList)DataList); }
+                        try { FileDataSet(DataList); }
                         finally { US_Data = UsKeep; MT_Data = MtKeep; EncDec_Data = EdKeep; EDID_Data = EdidKeep; }
-                        FileDataSet((ArrayList)DataList);
+                        FileDataSet(DataList);
                         LBL_File_Name.Text = Path.GetFileName(OFD_File_Slt.FileName);
                         LBL_Mente_FileName.Text = Path.GetFileName(OFD_File_Slt.FileName);
                         LBL_Encdec_File_Name.Text = Path.GetFileName(OFD_File_Slt.FileName);
@@ -106,7 +106,7 @@ namespace QuaviTec
                         // 読込みに失敗したときに現在の設定を残すため、まず新しいデータへ読み込んで確かめる
                         PJData PjKeep = PJ_Data[PJNum];
                         PJ_Data[PJNum] = new PJData();
-                        try { PJFileDataSete((ArrayList)DataList); }
+                        try { PJFileDataSete(DataList); }
                         finally { PJ_Data[PJNum] = PjKeep; }
 
                         // The form is reset and btKansi_cd and btMkcd are zeroed before parsing. A
@@ -118,7 +118,7 @@ namespace QuaviTec
 
                         // A file of fewer than 53 lines or with a bad line has already thrown
                         // above, so it reaches here only when it loads whole.
-                        PJFileDataSete((ArrayList)DataList);
+                        PJFileDataSete(DataList);
                         LBL_PJ_FileName.Text = Path.GetFileName(OFD_File_Slt.FileName);
                     }
 

@@ -31,7 +31,7 @@ namespace QuaviTec
 
                 // SelectedIndex is set before the colour here, so an index the list does not hold
                 // throws before the colour changes and ends the whole fill.
-                CMB_Off.SelectedIndex = (int)US_Data.btOff;
+                CMB_Off.SelectedIndex = US_Data.btOff;
                 if (US_Data.btOff == 0) { CMB_Off.BackColor = Color.FromArgb(192, 255, 192); }
                 else if (US_Data.btOff <= 1) { CMB_Off.BackColor = Color.FromArgb(255, 192, 192); }
                 else { CMB_Off.BackColor = Color.Yellow; }
@@ -56,7 +56,7 @@ namespace QuaviTec
                     if (US_Data.btPj_cmd[i] == 6) { CMB_PjCmd_Ary_Out1[i].BackColor = Color.FromArgb(192, 255, 192); }
                     else if (US_Data.btPj_cmd[i] < 7) { CMB_PjCmd_Ary_Out1[i].BackColor = Color.FromArgb(255, 192, 192); }
                     else { CMB_PjCmd_Ary_Out1[i].BackColor = Color.Yellow; }
-                    CMB_PjCmd_Ary_Out1[i].SelectedIndex = (int)US_Data.btPj_cmd[i];
+                    CMB_PjCmd_Ary_Out1[i].SelectedIndex = US_Data.btPj_cmd[i];
                 }
 
                 if (US_Data.btInchg_link == 0) { BTN_Inchg_link.BackColor = Color.FromArgb(192, 255, 192); BTN_Inchg_link.Text = "しない"; }
@@ -81,7 +81,7 @@ namespace QuaviTec
                 else { BTN_Last_mem.BackColor = Color.Yellow; BTN_Last_mem.Text = "No Data"; CMB_Ini_ch.Visible = false; label11.Visible = false; }
                 // This runs whatever btLast_mem is, so a bad btIni_ch can end the fill even while
                 // the box is hidden.
-                CMB_Ini_ch.SelectedIndex = (int)US_Data.btIni_ch;
+                CMB_Ini_ch.SelectedIndex = US_Data.btIni_ch;
                 // There is no yellow branch here. Any nonzero index the list accepts shows as
                 // changed.
                 if (US_Data.btIni_ch == 0) { CMB_Ini_ch.BackColor = Color.FromArgb(192, 255, 192); }
@@ -198,7 +198,7 @@ namespace QuaviTec
                     if (MT_Data.btPj_cmd[0, i] == 6) { CMB_PjCmd_Ary_Out2[i].BackColor = Color.FromArgb(192, 255, 192); }
                     else if (MT_Data.btPj_cmd[0, i] < 7) { CMB_PjCmd_Ary_Out2[i].BackColor = Color.FromArgb(255, 192, 192); }
                     else { CMB_PjCmd_Ary_Out2[i].BackColor = Color.Yellow; }
-                    CMB_PjCmd_Ary_Out2[i].SelectedIndex = (int)MT_Data.btPj_cmd[0, i];
+                    CMB_PjCmd_Ary_Out2[i].SelectedIndex = MT_Data.btPj_cmd[0, i];
                 }
                 // The loop runs to the Out3 array length, so the table's second dimension must be
                 // at least that long.
@@ -209,7 +209,7 @@ namespace QuaviTec
                     else { CMB_PjCmd_Ary_Out3[i].BackColor = Color.Yellow; }
                     // If this index is out of range, the rethrow stops the Out3 boxes that follow,
                     // and they keep their earlier state.
-                    CMB_PjCmd_Ary_Out3[i].SelectedIndex = (int)MT_Data.btPj_cmd[1, i];
+                    CMB_PjCmd_Ary_Out3[i].SelectedIndex = MT_Data.btPj_cmd[1, i];
                 }
             }
             catch (Exception e)

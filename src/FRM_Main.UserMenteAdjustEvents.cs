@@ -414,7 +414,7 @@ namespace QuaviTec
 			// NowBtn records which button started the action. It is set before the switch so that
 			// the called routines can tell which command was requested.
 			NowBtn = BtnNow;
-			string sBtnName = BtnNow.Name.ToString();
+			string sBtnName = BtnNow.Name;
 
 			try
 			{
@@ -446,7 +446,7 @@ namespace QuaviTec
 			Button BtnNow = (Button)sender;
 
 			NowBtn = BtnNow;
-			string sBtnName = BtnNow.Name.ToString();
+			string sBtnName = BtnNow.Name;
 
 			try
 			{
@@ -542,7 +542,7 @@ namespace QuaviTec
 						if(TMR_Light.Enabled == false)
 						{
 							TMR_Light.Enabled = false;
-							this.BtnNow = BtnNow = (Button)sender;
+							this.BtnNow = BtnNow;
 							BtnNow.BackColor = Color.FromArgb(255, 192, 192);
 							TMR_Light.Enabled = true;
 							Data_Send();
@@ -555,7 +555,7 @@ namespace QuaviTec
 						if(TMR_Light.Enabled == false)
 						{
 							TMR_Light.Enabled = false;
-							this.BtnNow = BtnNow = (Button)sender;
+							this.BtnNow = BtnNow;
 							BtnNow.BackColor = Color.FromArgb(255, 192, 192);
 							TMR_Light.Enabled = true;
 							Data_Send();
@@ -743,7 +743,7 @@ namespace QuaviTec
 			Button BtnNow = (Button)sender;
 
 			NowBtn = BtnNow;
-			string sBtnName = BtnNow.Name.ToString();
+			string sBtnName = BtnNow.Name;
 
 			try
 			{
@@ -914,7 +914,7 @@ namespace QuaviTec
 						BTN_Phase_Default.BackColor = Color.DarkGray;
 						BTN_Phase_Plus.BackColor = Color.DarkGray;
 
-						this.BtnNow = BtnNow = (Button)sender;
+						this.BtnNow = BtnNow;
 						BtnNow.BackColor = Color.FromArgb(255, 192, 192);
 						TMR_Light.Enabled = true;
 
