@@ -967,11 +967,11 @@ private void AnalyzCommand(byte[] btCmd)
                     }
                     else if (NowBtn == BTN_Set_Send)//設定送信ボタンなら
                     {
-                        String sBoa = CreateCommand_SetData();
+                        String sSendData = CreateCommand_SetData();
                         // The settings text is appended directly to SETSEND with no separator. The
                         // reply is matched against "SETSEND" without \r.
                         NowSendCmd = "SETSEND";
-                        SendCommand(CreateCommand(NowSendCmd + sBoa));
+                        SendCommand(CreateCommand(NowSendCmd + sSendData));
                     }
                     else if (NowBtn == BTN_Usr_Rcv)//ユーザー設定の受信ボタンなら
                     {

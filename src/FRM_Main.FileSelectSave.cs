@@ -21,7 +21,6 @@ namespace QuaviTec
             // Selects a settings file, reads it into a list of lines and loads it into the device
             // or projector data for the current button. Every failure shows one message box and
             // leaves the screen as it was.
-            DialogResult result2;
             ArrayList DataList = new ArrayList();
 
             //-------------------------------------
@@ -198,8 +197,7 @@ namespace QuaviTec
                         PJDataSet();
                         // PJNum is zero-based, and the message shows outputs numbered from 1. For
                         // example, PJNum 0 is reported as OUT1.
-                        string Outnum = (PJNum + 1).ToString();
-                        MessageBox.Show("OUT" + Outnum + "の設定ファイル読込みに成功しました。", "ELMEVIO-7081コミュニケーションツール", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                        MessageBox.Show("OUT" + (PJNum + 1).ToString() + "の設定ファイル読込みに成功しました。", "ELMEVIO-7081コミュニケーションツール", MessageBoxButtons.OK, MessageBoxIcon.Information);
                     }
                 }
                 catch (Exception e1)
@@ -229,8 +227,6 @@ namespace QuaviTec
         {
             // Asks for a file name, writes the data for the current button, then refreshes the
             // screen. Write errors are reported in a message box.
-            DialogResult result3;
-            ArrayList DataList = new ArrayList();
 
             if (NowBtn == BTN_File_Save || NowBtn == BTN_Mente_File_Save || NowBtn == BTN_EncDec_File_Save || NowBtn == BTN_Set_File_Save || NowBtn == BTN_EDID_File_Save)
             {
@@ -244,8 +240,7 @@ namespace QuaviTec
             }
             //ファイル書込み
             SFD_File_Save.FileName = "";
-            result3 = SFD_File_Save.ShowDialog();
-            if (result3 == DialogResult.OK)
+            if (SFD_File_Save.ShowDialog() == DialogResult.OK)
             {
                 try
                 {

@@ -14,7 +14,7 @@ namespace QuaviTec
         public byte btPj_off_mode = 0xFF;
         public byte btOn_blink = 0xFF;
         /// <summary>
-        /// Holds one byte per projector, eight in all; the constructor sets each to 0x07.
+        /// Holds OUT1's eight input-switch commands, one byte each; the constructor sets each to 0x07.
         /// </summary>
         public byte[] btPj_cmd = new byte[8];
         public byte btInchg_link = 0xFF;
