@@ -6,7 +6,7 @@ using Xunit;
 
 namespace QuaviTec.Tests
 {
-    /// <summary>Jobs 5, 10, 11, 18, 23: editing each tab and restoring its defaults.</summary>
+    /// <summary>Editing each tab and restoring its defaults.</summary>
     [Collection(RunCollection.Name)]
     public class EditTests
     {

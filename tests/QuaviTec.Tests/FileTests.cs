@@ -8,7 +8,7 @@ using Xunit;
 
 namespace QuaviTec.Tests
 {
-    /// <summary>Jobs 8, 9, 31: .usr and .elmevio files.</summary>
+    /// <summary>The .usr and .elmevio files.</summary>
     [Collection(RunCollection.Name)]
     public class FileTests
     {

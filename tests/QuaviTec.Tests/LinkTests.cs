@@ -7,7 +7,7 @@ using Xunit;
 
 namespace QuaviTec.Tests
 {
-    /// <summary>The jobs that talk to the unit (its stand-in): 6, 7, 12-17, 19-22, 24, 25, 29, 30, 32.</summary>
+    /// <summary>The exchanges with the unit (its stand-in).</summary>
     [Collection(RunCollection.Name)]
     public class LinkTests
     {

@@ -3,7 +3,7 @@ using Xunit;
 
 namespace QuaviTec.Tests
 {
-    /// <summary>Jobs 26-28: the projector tab and its two editors.</summary>
+    /// <summary>The projector tab and its two editors.</summary>
     [Collection(RunCollection.Name)]
     public class ProjectorTests
     {

@@ -7,7 +7,7 @@ using Xunit;
 
 namespace QuaviTec.Tests
 {
-    /// <summary>Jobs 1-4: start, connection setting, version window, exit.</summary>
+    /// <summary>Start, connection setting, version window, exit.</summary>
     [Collection(RunCollection.Name)]
     public class StartTests
     {
